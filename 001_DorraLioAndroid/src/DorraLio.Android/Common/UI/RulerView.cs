@@ -1,0 +1,56 @@
+using Android.Content;
+using Android.Widget;
+using Android.Views;
+using Android.Graphics;
+using Android.Graphics.Drawables;
+
+namespace Com.Nova.HappyDrive.Android.Common
+{
+    public class RulerView : View
+    {
+        public RulerView(Context context, global::Android.Util.IAttributeSet attr)
+            : base(context, attr)
+        {
+        }
+
+
+        protected override void OnDraw(Canvas canvas)
+        {
+            base.OnDraw(canvas);
+            var width = this.Width;
+            var height = this.Height;
+
+            int iOffsetValue = width/2;
+            int xSpan = (int) (height*0.98f/ 9);
+            int xOffset = height/2;
+            canvas.DrawRoundRect(new RectF(iOffsetValue - 4,0,  iOffsetValue + 4,height), 3, 3, new Paint{Color=new Color(0x51, 0x51, 0x51) } );
+
+            Paint black = new Paint()
+            {
+                Color = new Color(0x43, 0x43, 0x43),
+                StrokeWidth = 2
+            };
+
+            for (int i = 0; i < 5; i++)
+            {
+
+                canvas.DrawLine(iOffsetValue - 25, i*xSpan+xOffset, iOffsetValue - 10, i*xSpan+xOffset, black);
+                canvas.DrawLine(iOffsetValue + 25, i*xSpan+xOffset, iOffsetValue + 10, i*xSpan+xOffset, black);
+
+            }
+            for (int i =0;i<5;i++)
+            {
+                canvas.DrawLine(iOffsetValue - 25, -i * xSpan+xOffset, iOffsetValue - 10, -i * xSpan + xOffset, black);
+                canvas.DrawLine(iOffsetValue + 25, -i * xSpan + xOffset, iOffsetValue + 10, -i * xSpan + xOffset, black);
+
+            }
+
+        }
+
+        protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)
+        {
+            base.OnMeasure(heightMeasureSpec, widthMeasureSpec);
+            SetMeasuredDimension(this.MeasuredHeight, this.MeasuredWidth);
+        }
+    }
+}

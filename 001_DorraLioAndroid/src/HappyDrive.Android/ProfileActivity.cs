@@ -1,0 +1,408 @@
+using System;
+
+using Android.App;
+using Android.Content.PM;
+using Android.OS;
+using Com.Nova.HappyDrive.Android.Common;
+using Com.Nova.HappyDrive.Shared.Services;
+using Com.Nova.HappyDrive.Shared.Utils;
+using Android.Widget;
+using Com.Vellarix.DorraLio.Shared.Utils;
+using Android.Util;
+using Android.Content;
+using Android.Views;
+using Com.Nova.HappyDrive.Android.Update;
+using Java.Util;
+
+namespace Com.Vellarix.DorraLio.Android
+{
+    [Activity(Label = "ProfileActivity", ScreenOrientation = ScreenOrientation.Portrait)]
+    public class ProfileActivity : ContentBaseActivity
+    {
+        private ImageView _ivBack;
+        private RelativeLayout _rlBattery;
+        private RelativeLayout _rlUpdate;
+        private RelativeLayout _rlDevice;
+        private RelativeLayout _rlLanguage;
+        private IUserService _userService;
+
+        private TextView _tvBattery;
+        private TextView _tvVersion;
+        private TextView _tvDevice;
+        private TextView _tvLanguage;
+
+        #region Battery
+        private global::Android.App.Dialog _batteryDialog;
+        private TextView _tvBatterySave;
+        private EditText _etBatteryV;
+        private EditText _etBatteryAh;
+        private TextView _tvBatterySaveCancel;
+        #endregion
+
+        #region device
+        private global::Android.App.Dialog _deviceDialog;
+        private TextView _tvdeviceSave;
+        private EditText _etDeviceAddress;
+        private TextView _tvDeviceSaveCancel;
+        #endregion
+
+        #region language
+        private global::Android.App.Dialog _languageDialog;
+        private TextView _tvzh;
+        private TextView _tven;
+        private TextView _tvko;
+        private TextView _tvru;
+        #endregion
+
+        public ProfileActivity()
+        {
+            _userService = IOC.ReSolve<IUserService>();
+        }
+        protected override void OnCreate(Bundle bundle)
+        {
+            SetContentView(Resource.Layout.Profile);
+            base.OnCreate(bundle);
+        }
+
+        public override void InitControls()
+        {
+            this._ivBack = FindViewById<ImageView>(Resource.Id.ivBack);
+            this._rlBattery = FindViewById<RelativeLayout>(Resource.Id.rlBattery);
+            this._rlUpdate = FindViewById<RelativeLayout>(Resource.Id.rlUpdate);
+            this._rlDevice = FindViewById<RelativeLayout>(Resource.Id.rlDevice);
+
+            this._tvBattery = FindViewById<TextView>(Resource.Id.tvBattery);
+            this._tvVersion = FindViewById<TextView>(Resource.Id.tvVersion);
+            this._tvDevice = FindViewById<TextView>(Resource.Id.tvDevice);
+            this._tvLanguage = FindViewById<TextView>(Resource.Id.tvLanguage);
+
+            this._rlLanguage = FindViewById<RelativeLayout>(Resource.Id.rlLanguage);
+        }
+
+
+
+        public override void RegisterEvents()
+        {
+            this._ivBack.Click += _ivBack_Click;
+            this._rlBattery.Click += _rlBattery_Click;
+            this._rlUpdate.Click += _rlUpdate_Click;
+            this._rlDevice.Click += _rlDevice_Click;
+            this._rlLanguage.Click += _rlLanguage_Click;
+        }
+
+        public override void OnLoad()
+        {
+            _tvBattery.Text = _userService.CurrentUser.Detail.BaterryAH.ToString("F0") + "Ah";
+
+            _tvDevice.Text = DeviceAddressHelper.GetNumString(_userService.CurrentUser.Detail.DeviceAddress);
+            _tvLanguage.Text = GetLanguage(_userService.CurrentUser.Detail.Language);
+            try
+            {
+                PackageInfo info = Application.PackageManager.GetPackageInfo("com.vellarix.DorraLio", 0);
+                _tvVersion.Text = info.VersionName;
+            }
+            catch (Exception ex)
+            {
+                Log.Debug("GetVersionInfo", ex.Message);
+            }
+        }
+
+        void _rlUpdate_Click(object sender, EventArgs e)
+        {
+          var  updater = new Updater(this);
+            updater.GetCurVersionInfo();
+            updater.ShowNotifyDialog();
+        }
+
+        void _ivBack_Click(object sender, EventArgs e)
+        {
+            this.Finish();
+            DoAnimationLeftinRightout();
+        }
+
+
+
+        #region RelayerBattery events
+
+        void _rlBattery_Click(object sender, EventArgs e)
+        {
+            var contentView = LayoutInflater.Inflate(Resource.Layout.BatteryDialog, null);
+
+            this.InitBatteryDialogContorls(contentView);
+            this.RegisterBatterDialogEvents();
+
+
+
+            _batteryDialog = new global::Android.App.Dialog(this, Resource.Style.MyDialog);
+            _batteryDialog.Show();
+            _batteryDialog.Window.SetWindowAnimations(Resource.Style.dialog_anim);
+
+            WindowManagerLayoutParams lp = _batteryDialog.Window.Attributes;
+            lp.X = 0; //新位置X坐标  
+            lp.Height = ViewGroup.LayoutParams.WrapContent;
+            lp.Width = ViewGroup.LayoutParams.MatchParent; //宽度  
+            lp.Gravity = GravityFlags.Center;
+            _batteryDialog.Window.Attributes = lp;
+            _batteryDialog.Window.SetDimAmount(0.50f);
+
+     
+            _batteryDialog.Window.SetContentView(contentView);
+            _batteryDialog.SetCanceledOnTouchOutside(true);
+
+        }
+
+        private void InitBatteryDialogContorls(View contentView)
+        {
+            this._tvBatterySave = contentView.FindViewById<TextView>(Resource.Id.tvBatterySave);
+            this._tvBatterySaveCancel = contentView.FindViewById<TextView>(Resource.Id.tvBatterySaveCancel);
+            this._etBatteryV = contentView.FindViewById<EditText>(Resource.Id.etBatteryV);
+            this._etBatteryAh = contentView.FindViewById<EditText>(Resource.Id.etBatteryAh);
+
+            _etBatteryV.Text = _userService.CurrentUser.Detail.BaterryV.ToString("F1");
+            _etBatteryAh.Text = _userService.CurrentUser.Detail.BaterryAH.ToString("F1");
+
+        }
+        private void RegisterBatterDialogEvents()
+        {
+            _tvBatterySave.Click += _tvBatterySave_Click;
+            _tvBatterySaveCancel.Click += _tvBatterySaveCancel_Click;
+        }
+
+        private void _tvBatterySaveCancel_Click(object sender, EventArgs e)
+        {
+            _batteryDialog.Dismiss();
+            _batteryDialog.Dispose();
+        }
+
+        private void _tvBatterySave_Click(object sender, EventArgs e)
+        {
+            var MessageReg1 = GetString(Resource.String.MessageReg1);
+            var MessageReg2 = GetString(Resource.String.MessageReg2);
+            var MessageReg3 = GetString(Resource.String.MessageReg3);
+            var MessageReg4 = GetString(Resource.String.MessageReg4);
+
+            if (string.IsNullOrEmpty(_etBatteryV.Text))
+            {
+                DialogExtentions.ShowOkMessage(this, MessageReg1);
+                return;
+            }
+
+            if (string.IsNullOrEmpty(_etBatteryAh.Text))
+            {
+                DialogExtentions.ShowOkMessage(this, MessageReg3);
+                return;
+            }
+            float intV;
+            float intAh;
+            var ok = float.TryParse(_etBatteryV.Text, out intV);
+            if (!ok)
+            {
+
+                DialogExtentions.ShowOkMessage(this, MessageReg2);
+                return;
+            }
+            ok = float.TryParse(_etBatteryAh.Text, out intAh);
+            if (!ok)
+            {
+
+                DialogExtentions.ShowOkMessage(this, MessageReg4);
+                return;
+            }
+            _userService.CurrentUser.Detail.BaterryV = intV;
+            _userService.CurrentUser.Detail.BaterryAH = intAh;
+            _userService.SaveUser(_userService.CurrentUser);
+
+            _batteryDialog.Dismiss();
+            _batteryDialog.Dispose();
+
+            _tvBattery.Text = intAh.ToString("F0") + "Ah";
+        }
+        #endregion
+
+        #region RelayerDevice events
+        void _rlDevice_Click(object sender, EventArgs e)
+        {
+            var contentView = LayoutInflater.Inflate(Resource.Layout.DeviceDialog, null);
+
+            this.InitDeviceDialogContorls(contentView);
+            this.RegisterDeviceDialogEvents();
+
+
+
+            _deviceDialog = new global::Android.App.Dialog(this, Resource.Style.MyDialog);
+            _deviceDialog.Show();
+            _deviceDialog.Window.SetWindowAnimations(Resource.Style.dialog_anim);
+
+            WindowManagerLayoutParams lp = _deviceDialog.Window.Attributes;
+            lp.X = 0; //新位置X坐标  
+            lp.Height = ViewGroup.LayoutParams.WrapContent;
+            lp.Width = ViewGroup.LayoutParams.MatchParent; //宽度  
+            lp.Gravity = GravityFlags.Center;
+            _deviceDialog.Window.Attributes = lp;
+            _deviceDialog.Window.SetDimAmount(0.50f);
+
+
+            _deviceDialog.Window.SetContentView(contentView);
+            _deviceDialog.SetCanceledOnTouchOutside(true);
+
+        }
+
+        private void InitDeviceDialogContorls(View contentView)
+        {
+            this._tvdeviceSave = contentView.FindViewById<TextView>(Resource.Id.tvDeviceSave);
+            this._tvDeviceSaveCancel = contentView.FindViewById<TextView>(Resource.Id.tvDeviceSaveCancel);
+            this._etDeviceAddress = contentView.FindViewById<EditText>(Resource.Id.etDeviceAddressV);
+
+            _etDeviceAddress.Text = DeviceAddressHelper.GetNumString(_userService.CurrentUser.Detail.DeviceAddress);
+
+        }
+        private void RegisterDeviceDialogEvents()
+        {
+            _tvdeviceSave.Click += _tvDeviceSave_Click;
+            _tvDeviceSaveCancel.Click += _tvDeviceSaveCancel_Click;
+        }
+
+        private void _tvDeviceSaveCancel_Click(object sender, EventArgs e)
+        {
+            _deviceDialog.Dismiss();
+            _deviceDialog.Dispose();
+        }
+
+        private void _tvDeviceSave_Click(object sender, EventArgs e)
+        {
+            var MessageReg5 = GetString(Resource.String.MessageReg5);
+            var MessageReg6 = GetString(Resource.String.MessageReg6);
+
+            if (string.IsNullOrEmpty(_etDeviceAddress.Text))
+            {
+                DialogExtentions.ShowOkMessage(this, MessageReg5);
+                return;
+            }
+
+            if (_etDeviceAddress.Text.Length != 18)
+            {
+                DialogExtentions.ShowOkMessage(this, MessageReg6);
+                return;
+            }
+
+
+
+            var devAdd = DeviceAddressHelper.GetHexAddress(_etDeviceAddress.Text);
+            _userService.CurrentUser.Detail.DeviceAddress = devAdd;
+            _userService.SaveUser(_userService.CurrentUser);
+
+            _deviceDialog.Dismiss();
+            _deviceDialog.Dispose();
+
+            _tvDevice.Text = _etDeviceAddress.Text;
+        }
+        #endregion
+
+        #region RelayerLanguage events
+        void _rlLanguage_Click(object sender, EventArgs e)
+        {
+            var contentView = LayoutInflater.Inflate(Resource.Layout.LanguageDialog, null);
+
+            this.InitLanguageDialogContorls(contentView);
+            this.RegisterLanguageDialogEvents();
+
+
+
+            _languageDialog = new global::Android.App.Dialog(this, Resource.Style.MyDialog);
+            _languageDialog.Show();
+            _languageDialog.Window.SetWindowAnimations(Resource.Style.dialog_anim);
+
+            WindowManagerLayoutParams lp = _languageDialog.Window.Attributes;
+            lp.X = 0; //新位置X坐标  
+            lp.Height = ViewGroup.LayoutParams.WrapContent;
+            lp.Width = ViewGroup.LayoutParams.MatchParent; //宽度  
+            lp.Gravity = GravityFlags.Center;
+            _languageDialog.Window.Attributes = lp;
+            _languageDialog.Window.SetDimAmount(0.50f);
+
+
+            _languageDialog.Window.SetContentView(contentView);
+            _languageDialog.SetCanceledOnTouchOutside(true);
+
+        }
+
+        private void InitLanguageDialogContorls(View contentView)
+        {
+            this._tvzh = contentView.FindViewById<TextView>(Resource.Id.tvzh);
+            this._tven = contentView.FindViewById<TextView>(Resource.Id.tven);
+            this._tvko = contentView.FindViewById<TextView>(Resource.Id.tvko);
+            this._tvru = contentView.FindViewById<TextView>(Resource.Id.tvru);
+
+        }
+        private void RegisterLanguageDialogEvents()
+        {
+            this._tvzh.Click += _tvzh_Click;
+            this._tven.Click += _tven_Click;
+            this._tvko.Click += _tvko_Click;
+            this._tvru.Click += _tvru_Click;
+        }
+
+        void _tvru_Click(object sender, EventArgs e)
+        {
+            _userService.CurrentUser.Detail.Language = "ru";
+            _userService.SaveUser(_userService.CurrentUser);
+            _tvLanguage.Text = GetLanguage("ru");
+            _languageDialog.Dismiss();
+            var confirm = GetString(Resource.String.confirm);
+            Toast.MakeText(this, confirm, ToastLength.Short).Show();
+        }
+
+        void _tvko_Click(object sender, EventArgs e)
+        {
+            _userService.CurrentUser.Detail.Language = "ko";
+            _userService.SaveUser(_userService.CurrentUser);
+            _tvLanguage.Text = GetLanguage("ko");
+            _languageDialog.Dismiss();
+            var confirm = GetString(Resource.String.confirm);
+            Toast.MakeText(this, confirm, ToastLength.Short).Show();
+        }
+
+        void _tven_Click(object sender, EventArgs e)
+        {
+            _userService.CurrentUser.Detail.Language = "en";
+            _userService.SaveUser(_userService.CurrentUser);
+            _tvLanguage.Text = GetLanguage("en");
+            _languageDialog.Dismiss();
+            var confirm = GetString(Resource.String.confirm);
+            Toast.MakeText(this, confirm, ToastLength.Short).Show();
+        }
+
+        void _tvzh_Click(object sender, EventArgs e)
+        {
+            _userService.CurrentUser.Detail.Language = "zh";
+            _userService.SaveUser(_userService.CurrentUser);
+            _tvLanguage.Text = GetLanguage("zh");
+            _languageDialog.Dismiss();
+            var confirm = GetString(Resource.String.confirm);
+            Toast.MakeText(this, confirm, ToastLength.Short).Show();
+        }
+
+        #endregion
+
+
+
+        private string GetLanguage(string language)
+        {
+            if (language == "zh")
+            {
+                return "中文";
+            }
+            else if (language == "ko")
+            {
+                return "한국의";
+            }
+            else if (language == "ru")
+            {
+                return "русский";
+            }
+            return "english";
+        }
+
+
+    }
+}

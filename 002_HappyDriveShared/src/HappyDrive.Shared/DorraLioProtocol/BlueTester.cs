@@ -1,0 +1,6 @@
+namespace Com.Vellarix.DorraLio.Shared.DorraLioProtocol
+{
+    class BlueTester
+    {
+    }
+}

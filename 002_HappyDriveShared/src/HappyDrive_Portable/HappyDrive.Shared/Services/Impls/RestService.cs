@@ -6,7 +6,8 @@ using Com.Nova.HappyDrive.Shared.Utils;
 using Hi.Common.DTO;
 using Hi.Common.Utils;
 using RestSharp;
-using RestSharp.Deserializers;
+using RestSharp.Authenticators;
+using RestSharp.Serialization.Json;
 
 namespace Com.Nova.HappyDrive.Shared.Services.Impls
 {

@@ -1,0 +1,7 @@
+namespace Com.Nova.HappyDrive.Shared.Device
+{
+    public interface INetWork
+    {
+        NetType NetType { get; }
+    }
+}

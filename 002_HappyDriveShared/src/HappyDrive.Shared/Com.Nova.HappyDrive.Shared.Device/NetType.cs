@@ -1,0 +1,9 @@
+namespace Com.Nova.HappyDrive.Shared.Device
+{
+    public enum NetType
+    {
+        None,
+        Wifi,
+        Mobile
+    }
+}

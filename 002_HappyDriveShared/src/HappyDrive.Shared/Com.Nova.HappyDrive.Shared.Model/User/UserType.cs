@@ -1,0 +1,8 @@
+namespace Com.Nova.HappyDrive.Shared.Model.User
+{
+    public enum UserType
+    {
+        NormalUser,
+        TryUser
+    }
+}

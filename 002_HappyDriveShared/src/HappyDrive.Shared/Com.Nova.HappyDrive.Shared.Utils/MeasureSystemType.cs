@@ -1,0 +1,9 @@
+namespace Com.Nova.HappyDrive.Shared.Utils
+{
+    public enum MeasureSystemType
+    {
+        KM,
+        Mile,
+        Metric
+    }
+}

@@ -1,0 +1,7 @@
+namespace Hi.Common.DTO
+{
+    public class SampleResult : ApiResult
+    {
+        public string Content { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Hi.Common.Utils
+{
+    public interface ISysCoder
+    {
+        string GetSysMsg(int code);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Com.Vellarix.DorraLio.Shared.BLECore.Data
+{
+    public interface IECarDemo
+    {
+        void Run();
+    }
+}

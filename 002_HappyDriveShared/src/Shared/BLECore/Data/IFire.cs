@@ -1,0 +1,6 @@
+namespace Com.Vellarix.DorraLio.Shared.BLECore.Data
+{
+    public interface IFire
+    {
+    }
+}

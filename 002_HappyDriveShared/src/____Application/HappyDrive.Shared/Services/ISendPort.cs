@@ -1,0 +1,7 @@
+namespace Com.Vellarix.DorraLio.Shared.Services
+{
+    public interface ISendPort
+    {
+        void Send(byte[] data);
+    }
+}

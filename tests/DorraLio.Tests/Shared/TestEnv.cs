@@ -45,7 +45,10 @@ namespace DorraLio.Tests.Shared
             Adapter.PutInRange(new Device(Guid.Parse("00000000-0000-0000-0000-aabbccddeeff")));
             Adapter.PutInRange(new Device(Guid.Parse("00000000-0000-0000-0000-001122334455")));
             IOC.RegisterService(Adapter, NetWork);
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => Directory.Delete(Dir, true);
+            AppDomain.CurrentDomain.ProcessExit += (s, e) =>
+            {
+                try { Directory.Delete(Dir, true); } catch (IOException) { }
+            };
         }
 
         static async Task Serve(HttpListener listener)

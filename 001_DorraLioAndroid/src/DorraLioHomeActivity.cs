@@ -21,6 +21,7 @@ using Com.Nova.HappyDrive.Android.Common.Loading;
 using MonoDroid.VerticalSeekbar;
 using Com.Vellarix.DorraLio.Shared.Services;
 using Com.Nova.HappyDrive.Android.DorraLio;
+using Com.Nova.HappyDrive.Android;
 
 namespace Com.Vellarix.DorraLio.Android
 {
@@ -64,30 +65,30 @@ namespace Com.Vellarix.DorraLio.Android
 
         protected override void OnCreate(Bundle bundle)
         {
-            this.SetContentView(Resource.Layout.DorraLioHomePortraitLayout);
+            this.SetContentView(Resource.Layout.dorralio_home);
             base.OnCreate(bundle);
         }
 
         public override void InitControls()
         {
-            var controlLinView = this.FindViewById(Resource.Id.lineControl);
+            var controlLinView = this.FindViewById(Resource.Id.dorralio_home_control_line);
             this._controlLineView = controlLinView as ControlLineView;
-            this._ivHead = this.FindViewById<ImageView>(Resource.Id.ibHead);
+            this._ivHead = this.FindViewById<ImageView>(Resource.Id.dorralio_home_head_iv);
             
-            this._btApply = this.FindViewById<TextView>(Resource.Id.tvApply);
-            this._btLoad = this.FindViewById<TextView>(Resource.Id.tvLoad);
-            this._btSave = this.FindViewById<TextView>(Resource.Id.tvSave);
+            this._btApply = this.FindViewById<TextView>(Resource.Id.dorralio_home_apply_tv);
+            this._btLoad = this.FindViewById<TextView>(Resource.Id.dorralio_home_load_tv);
+            this._btSave = this.FindViewById<TextView>(Resource.Id.dorralio_home_save_tv);
 
-            this._ivBack = this.FindViewById<ImageView>(Resource.Id.ibBack);
+            this._ivBack = this.FindViewById<ImageView>(Resource.Id.dorralio_home_back);
 
-            this._sbSpeedLimit = this.FindViewById<VerticalSeekBar>(Resource.Id.sbSpeedLimit);
-            this._sbALimit = this.FindViewById<VerticalSeekBar>(Resource.Id.sbALimit);
-            this._sbClimingLimit = this.FindViewById<VerticalSeekBar>(Resource.Id.sbCLimit);
-            this._sbPLimit = this.FindViewById<VerticalSeekBar>(Resource.Id.sbPLimit);
+            this._sbSpeedLimit = this.FindViewById<VerticalSeekBar>(Resource.Id.dorralio_home_speed_param_sb);
+            this._sbALimit = this.FindViewById<VerticalSeekBar>(Resource.Id.dorralio_home_a_param_sb);
+            this._sbClimingLimit = this.FindViewById<VerticalSeekBar>(Resource.Id.dorralio_home_papo_param_sb);
+            this._sbPLimit = this.FindViewById<VerticalSeekBar>(Resource.Id.dorralio_home_p_param_sb);
 
-            this._tvMode = this.FindViewById<TextView>(Resource.Id.tvMode);
+            this._tvMode = this.FindViewById<TextView>(Resource.Id.dorralio_home_mode_tv);
 
-            this._tvShare = this.FindViewById<TextView>(Resource.Id.tvShare);
+            this._tvShare = this.FindViewById<TextView>(Resource.Id.dorralio_home_share_tv);
 
             var display = this.WindowManager.DefaultDisplay;
 
@@ -203,9 +204,9 @@ namespace Com.Vellarix.DorraLio.Android
 
         void InitDialogContorls(View contentView)
         {
-            this._tvLoad = contentView.FindViewById<TextView>(Resource.Id.tvDialogLoad);
-            this._tvCancel = contentView.FindViewById<TextView>(Resource.Id.tvDialogCancel);
-            this._lvModeList = contentView.FindViewById<ListView>(Resource.Id.lvDialogList);
+            this._tvLoad = contentView.FindViewById<TextView>(Resource.Id.dorralio_home_load_load_tv);
+            this._tvCancel = contentView.FindViewById<TextView>(Resource.Id.dorralio_home_load_cancel_tv);
+            this._lvModeList = contentView.FindViewById<ListView>(Resource.Id.dorralio_home_load_list_lv);
             this._lvModeList.ItemClick += _lvModeList_ItemClick;
             this._modeAdapter = new ModeListAdapter(this._userService.CurrentUser.Detail.Modes, this, this.OnDeleteMode);
             this._lvModeList.Adapter = this._modeAdapter;
@@ -267,7 +268,7 @@ namespace Com.Vellarix.DorraLio.Android
         private void _btLoad_Click(object sender, EventArgs e)
         {
             AlertDialog.Builder builder = new AlertDialog.Builder(this);
-            var contentView = LayoutInflater.Inflate(Resource.Layout.DorraLioLoadModeDialog, null);
+            var contentView = LayoutInflater.Inflate(Resource.Layout.dorralio_load_mode, null);
 
             this.InitDialogContorls(contentView);
             this.RegisterDialogEvents();
@@ -275,7 +276,7 @@ namespace Com.Vellarix.DorraLio.Android
             this._dialog = builder.Create();
 
             this._dialog.Show();
-            this._dialog.Window.SetWindowAnimations(Resource.Style.PopupWindowAnimation);
+            this._dialog.Window.SetWindowAnimations(Resource.Style.lan_DialogWindowAnim);
             var layoutParams = this._dialog.Window.Attributes;
             layoutParams.X = 0; layoutParams.Height = WindowManagerLayoutParams.WrapContent;
             layoutParams.Width = WindowManagerLayoutParams.WrapContent;
@@ -288,14 +289,14 @@ namespace Com.Vellarix.DorraLio.Android
 ////////////////////SAVE MODE DIALOG//////////////////////
         private void _btSave_Click(object sender, EventArgs e)
         {
-            var contentView = this.LayoutInflater.Inflate(Resource.Layout.DorraLioSaveModeDialog, null);            
+            var contentView = this.LayoutInflater.Inflate(Resource.Layout.dorralio_mode_save, null);            
 
             this.InitSaveDialogContorls(contentView);
             this.RegisterSaveDialogEvents();
 
-            this._saveDialog = new Dialog(this, Resource.Style.FullHeightDialog);
+            this._saveDialog = new Dialog(this, Resource.Style.dorralio_dialog);
             this._saveDialog.Show();
-            this._saveDialog.Window.SetWindowAnimations(Resource.Style.PopupWindowAnimation);
+            this._saveDialog.Window.SetWindowAnimations(Resource.Style.lan_DialogWindowAnim);
             var layoutParams = this._saveDialog.Window.Attributes;
             layoutParams.X = 0; layoutParams.Height = WindowManagerLayoutParams.WrapContent;
             layoutParams.Width = WindowManagerLayoutParams.MatchParent;
@@ -316,12 +317,12 @@ namespace Com.Vellarix.DorraLio.Android
 
         void InitSaveDialogContorls(View contentView)
         {
-            this._tvSavemode = contentView.FindViewById<TextView>(Resource.Id.tvSaveMode);
-            this._tvSaveAs = contentView.FindViewById<TextView>(Resource.Id.tvSaveAs);
-            this._tvSaveCancel = contentView.FindViewById<TextView>(Resource.Id.tvSaveCancel);
+            this._tvSavemode = contentView.FindViewById<TextView>(Resource.Id.dorralio_home_save_save_tv);
+            this._tvSaveAs = contentView.FindViewById<TextView>(Resource.Id.dorralio_home_save_saveas_tv);
+            this._tvSaveCancel = contentView.FindViewById<TextView>(Resource.Id.dorralio_home_save_cancel_tv);
 
-            this._lvSaveList = contentView.FindViewById<ListView>(Resource.Id.lvSaveList);
-            this._etSaveFileName = contentView.FindViewById<EditText>(Resource.Id.etSaveFileName);
+            this._lvSaveList = contentView.FindViewById<ListView>(Resource.Id.dorralio_home_mode_save_list_lv);
+            this._etSaveFileName = contentView.FindViewById<EditText>(Resource.Id.dorralio_home_save_filename_et);
 
             this._etSaveFileName.Text = this._currentMode.Name + "_拷贝";
             this._tvSavemode.Visibility = this._currentMode.CanModify ? ViewStates.Visible : ViewStates.Invisible;
@@ -397,8 +398,8 @@ namespace Com.Vellarix.DorraLio.Android
          
         void _tvSaveAs_Click(object sender, EventArgs e)
         {            
-            string msg = base.GetString(Resource.String.DorraLioDialogSaveModeAsNullOrEmpty);
-            string msg1 = base.GetString(Resource.String.DorraLioDialogSaveModeFilesMoreThan);
+            string msg = base.GetString(Resource.String.dorralio_custom_save_file_null);
+            string msg1 = base.GetString(Resource.String.dorralio_custom_save_more_than10);
 
             if (string.IsNullOrEmpty(this._etSaveFileName.Text))
             {
@@ -465,7 +466,7 @@ namespace Com.Vellarix.DorraLio.Android
                         
             this.RunOnUiThread(() => 
             {
-                string msg = base.GetString(Resource.String.LoadCustomMode);
+                string msg = base.GetString(Resource.String.dorralio_custom_loaded_custom_mode);
                 this._currentMode.SpeedLimit = speedLimit;
                 this._currentMode.ALimit = aLimit;
                 this._currentMode.ClimingLimit = climingLimit;
@@ -492,7 +493,7 @@ namespace Com.Vellarix.DorraLio.Android
             
             this.RunOnUiThread(() => 
             {
-                string msg = base.GetString(Resource.String.LoadDefaultMode);
+                string msg = base.GetString(Resource.String.dorralio_custom_loaded_default_mode);
                 var defaultMode = this._userService.CurrentUser.Detail.GetDefaultMode();
 
                 defaultMode.SpeedLimit = speedLimit;

@@ -27,12 +27,12 @@ namespace Com.Nova.HappyDrive.Android
             ActivityManager.Add(this);
 
             ActionBar.Hide();
-            SetContentView(Resource.Layout.Welcome);
+            SetContentView(Resource.Layout.welcome);
             base.OnCreate(bundle);
 
-            LinearLayout rlView = FindViewById<LinearLayout>(Resource.Id.rlView);
-            RelativeLayout rlGoShop = FindViewById<RelativeLayout>(Resource.Id.rlGoShop);
-            TextView tvEnter = FindViewById<TextView>(Resource.Id.tvEnter);
+            LinearLayout rlView = FindViewById<LinearLayout>(Resource.Id.welcome_layoutmain);
+            RelativeLayout rlGoShop = FindViewById<RelativeLayout>(Resource.Id.dorralio_welcome_bottom_rl);
+            TextView tvEnter = FindViewById<TextView>(Resource.Id.dorralio_welcome_gomain);
 
             rlGoShop.Click += new EventHandler(rlGoShop_Click);
             tvEnter.Click += new EventHandler(goMain_Click);

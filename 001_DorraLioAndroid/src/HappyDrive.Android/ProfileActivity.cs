@@ -13,6 +13,7 @@ using Android.Content;
 using Android.Views;
 using Com.Nova.HappyDrive.Android.Update;
 using Java.Util;
+using Com.Nova.HappyDrive.Android;
 
 namespace Com.Vellarix.DorraLio.Android
 {
@@ -60,23 +61,23 @@ namespace Com.Vellarix.DorraLio.Android
         }
         protected override void OnCreate(Bundle bundle)
         {
-            SetContentView(Resource.Layout.Profile);
+            SetContentView(Resource.Layout.dorralio_profile);
             base.OnCreate(bundle);
         }
 
         public override void InitControls()
         {
-            this._ivBack = FindViewById<ImageView>(Resource.Id.ivBack);
-            this._rlBattery = FindViewById<RelativeLayout>(Resource.Id.rlBattery);
-            this._rlUpdate = FindViewById<RelativeLayout>(Resource.Id.rlUpdate);
-            this._rlDevice = FindViewById<RelativeLayout>(Resource.Id.rlDevice);
+            this._ivBack = FindViewById<ImageView>(Resource.Id.dorralio_profile_back);
+            this._rlBattery = FindViewById<RelativeLayout>(Resource.Id.dorralio_setting_battery_rl);
+            this._rlUpdate = FindViewById<RelativeLayout>(Resource.Id.dorralio_setting_update_rl);
+            this._rlDevice = FindViewById<RelativeLayout>(Resource.Id.dorralio_setting_device_rl);
 
-            this._tvBattery = FindViewById<TextView>(Resource.Id.tvBattery);
-            this._tvVersion = FindViewById<TextView>(Resource.Id.tvVersion);
-            this._tvDevice = FindViewById<TextView>(Resource.Id.tvDevice);
-            this._tvLanguage = FindViewById<TextView>(Resource.Id.tvLanguage);
+            this._tvBattery = FindViewById<TextView>(Resource.Id.dorralio_profile_battery_tv);
+            this._tvVersion = FindViewById<TextView>(Resource.Id.dorralio_profile_version_tv);
+            this._tvDevice = FindViewById<TextView>(Resource.Id.dorralio_profile_device_tv);
+            this._tvLanguage = FindViewById<TextView>(Resource.Id.dorralio_profile_language_tv);
 
-            this._rlLanguage = FindViewById<RelativeLayout>(Resource.Id.rlLanguage);
+            this._rlLanguage = FindViewById<RelativeLayout>(Resource.Id.dorralio_setting_language_rl);
         }
 
 
@@ -126,16 +127,16 @@ namespace Com.Vellarix.DorraLio.Android
 
         void _rlBattery_Click(object sender, EventArgs e)
         {
-            var contentView = LayoutInflater.Inflate(Resource.Layout.BatteryDialog, null);
+            var contentView = LayoutInflater.Inflate(Resource.Layout.dorralio_setting_battery, null);
 
             this.InitBatteryDialogContorls(contentView);
             this.RegisterBatterDialogEvents();
 
 
 
-            _batteryDialog = new global::Android.App.Dialog(this, Resource.Style.MyDialog);
+            _batteryDialog = new global::Android.App.Dialog(this, Resource.Style.dorralio_dialog);
             _batteryDialog.Show();
-            _batteryDialog.Window.SetWindowAnimations(Resource.Style.dialog_anim);
+            _batteryDialog.Window.SetWindowAnimations(Resource.Style.lan_DialogWindowAnim);
 
             WindowManagerLayoutParams lp = _batteryDialog.Window.Attributes;
             lp.X = 0; //新位置X坐标  
@@ -153,10 +154,10 @@ namespace Com.Vellarix.DorraLio.Android
 
         private void InitBatteryDialogContorls(View contentView)
         {
-            this._tvBatterySave = contentView.FindViewById<TextView>(Resource.Id.tvBatterySave);
-            this._tvBatterySaveCancel = contentView.FindViewById<TextView>(Resource.Id.tvBatterySaveCancel);
-            this._etBatteryV = contentView.FindViewById<EditText>(Resource.Id.etBatteryV);
-            this._etBatteryAh = contentView.FindViewById<EditText>(Resource.Id.etBatteryAh);
+            this._tvBatterySave = contentView.FindViewById<TextView>(Resource.Id.dorralio_setting_battery_save_tv);
+            this._tvBatterySaveCancel = contentView.FindViewById<TextView>(Resource.Id.dorralio_setting_battery_save_cancel_tv);
+            this._etBatteryV = contentView.FindViewById<EditText>(Resource.Id.dorralio_setting_battery_v_et);
+            this._etBatteryAh = contentView.FindViewById<EditText>(Resource.Id.dorralio_setting_battery_capacity_et);
 
             _etBatteryV.Text = _userService.CurrentUser.Detail.BaterryV.ToString("F1");
             _etBatteryAh.Text = _userService.CurrentUser.Detail.BaterryAH.ToString("F1");
@@ -176,10 +177,10 @@ namespace Com.Vellarix.DorraLio.Android
 
         private void _tvBatterySave_Click(object sender, EventArgs e)
         {
-            var MessageReg1 = GetString(Resource.String.MessageReg1);
-            var MessageReg2 = GetString(Resource.String.MessageReg2);
-            var MessageReg3 = GetString(Resource.String.MessageReg3);
-            var MessageReg4 = GetString(Resource.String.MessageReg4);
+            var MessageReg1 = GetString(Resource.String.dorralio_profile_error_battery_v_null);
+            var MessageReg2 = GetString(Resource.String.dorralio_profile_error_battery_v_format);
+            var MessageReg3 = GetString(Resource.String.dorralio_profile_error_battery_ah_null);
+            var MessageReg4 = GetString(Resource.String.dorralio_profile_error_battery_ah_format);
 
             if (string.IsNullOrEmpty(_etBatteryV.Text))
             {
@@ -222,16 +223,16 @@ namespace Com.Vellarix.DorraLio.Android
         #region RelayerDevice events
         void _rlDevice_Click(object sender, EventArgs e)
         {
-            var contentView = LayoutInflater.Inflate(Resource.Layout.DeviceDialog, null);
+            var contentView = LayoutInflater.Inflate(Resource.Layout.dorralio_setting_device_address, null);
 
             this.InitDeviceDialogContorls(contentView);
             this.RegisterDeviceDialogEvents();
 
 
 
-            _deviceDialog = new global::Android.App.Dialog(this, Resource.Style.MyDialog);
+            _deviceDialog = new global::Android.App.Dialog(this, Resource.Style.dorralio_dialog);
             _deviceDialog.Show();
-            _deviceDialog.Window.SetWindowAnimations(Resource.Style.dialog_anim);
+            _deviceDialog.Window.SetWindowAnimations(Resource.Style.lan_DialogWindowAnim);
 
             WindowManagerLayoutParams lp = _deviceDialog.Window.Attributes;
             lp.X = 0; //新位置X坐标  
@@ -249,9 +250,9 @@ namespace Com.Vellarix.DorraLio.Android
 
         private void InitDeviceDialogContorls(View contentView)
         {
-            this._tvdeviceSave = contentView.FindViewById<TextView>(Resource.Id.tvDeviceSave);
-            this._tvDeviceSaveCancel = contentView.FindViewById<TextView>(Resource.Id.tvDeviceSaveCancel);
-            this._etDeviceAddress = contentView.FindViewById<EditText>(Resource.Id.etDeviceAddressV);
+            this._tvdeviceSave = contentView.FindViewById<TextView>(Resource.Id.dorralio_setting_device_save_tv);
+            this._tvDeviceSaveCancel = contentView.FindViewById<TextView>(Resource.Id.dorralio_setting_device_cancel_tv);
+            this._etDeviceAddress = contentView.FindViewById<EditText>(Resource.Id.dorralio_setting_device_address_et);
 
             _etDeviceAddress.Text = DeviceAddressHelper.GetNumString(_userService.CurrentUser.Detail.DeviceAddress);
 
@@ -270,8 +271,8 @@ namespace Com.Vellarix.DorraLio.Android
 
         private void _tvDeviceSave_Click(object sender, EventArgs e)
         {
-            var MessageReg5 = GetString(Resource.String.MessageReg5);
-            var MessageReg6 = GetString(Resource.String.MessageReg6);
+            var MessageReg5 = GetString(Resource.String.dorralio_profile_error_device_null);
+            var MessageReg6 = GetString(Resource.String.dorralio_profile_error_device_len);
 
             if (string.IsNullOrEmpty(_etDeviceAddress.Text))
             {
@@ -301,16 +302,16 @@ namespace Com.Vellarix.DorraLio.Android
         #region RelayerLanguage events
         void _rlLanguage_Click(object sender, EventArgs e)
         {
-            var contentView = LayoutInflater.Inflate(Resource.Layout.LanguageDialog, null);
+            var contentView = LayoutInflater.Inflate(Resource.Layout.dorralio_setting_lanuage, null);
 
             this.InitLanguageDialogContorls(contentView);
             this.RegisterLanguageDialogEvents();
 
 
 
-            _languageDialog = new global::Android.App.Dialog(this, Resource.Style.MyDialog);
+            _languageDialog = new global::Android.App.Dialog(this, Resource.Style.dorralio_dialog);
             _languageDialog.Show();
-            _languageDialog.Window.SetWindowAnimations(Resource.Style.dialog_anim);
+            _languageDialog.Window.SetWindowAnimations(Resource.Style.lan_DialogWindowAnim);
 
             WindowManagerLayoutParams lp = _languageDialog.Window.Attributes;
             lp.X = 0; //新位置X坐标  
@@ -328,10 +329,10 @@ namespace Com.Vellarix.DorraLio.Android
 
         private void InitLanguageDialogContorls(View contentView)
         {
-            this._tvzh = contentView.FindViewById<TextView>(Resource.Id.tvzh);
-            this._tven = contentView.FindViewById<TextView>(Resource.Id.tven);
-            this._tvko = contentView.FindViewById<TextView>(Resource.Id.tvko);
-            this._tvru = contentView.FindViewById<TextView>(Resource.Id.tvru);
+            this._tvzh = contentView.FindViewById<TextView>(Resource.Id.dorralio_setting_language_zh_tv);
+            this._tven = contentView.FindViewById<TextView>(Resource.Id.dorralio_setting_language_en_tv);
+            this._tvko = contentView.FindViewById<TextView>(Resource.Id.dorralio_setting_language_ko_tv);
+            this._tvru = contentView.FindViewById<TextView>(Resource.Id.dorralio_setting_language_ru_tv);
 
         }
         private void RegisterLanguageDialogEvents()
@@ -348,7 +349,7 @@ namespace Com.Vellarix.DorraLio.Android
             _userService.SaveUser(_userService.CurrentUser);
             _tvLanguage.Text = GetLanguage("ru");
             _languageDialog.Dismiss();
-            var confirm = GetString(Resource.String.confirm);
+            var confirm = GetString(Resource.String.dorralio_setting_language_restart_to_use);
             Toast.MakeText(this, confirm, ToastLength.Short).Show();
         }
 
@@ -358,7 +359,7 @@ namespace Com.Vellarix.DorraLio.Android
             _userService.SaveUser(_userService.CurrentUser);
             _tvLanguage.Text = GetLanguage("ko");
             _languageDialog.Dismiss();
-            var confirm = GetString(Resource.String.confirm);
+            var confirm = GetString(Resource.String.dorralio_setting_language_restart_to_use);
             Toast.MakeText(this, confirm, ToastLength.Short).Show();
         }
 
@@ -368,7 +369,7 @@ namespace Com.Vellarix.DorraLio.Android
             _userService.SaveUser(_userService.CurrentUser);
             _tvLanguage.Text = GetLanguage("en");
             _languageDialog.Dismiss();
-            var confirm = GetString(Resource.String.confirm);
+            var confirm = GetString(Resource.String.dorralio_setting_language_restart_to_use);
             Toast.MakeText(this, confirm, ToastLength.Short).Show();
         }
 
@@ -378,7 +379,7 @@ namespace Com.Vellarix.DorraLio.Android
             _userService.SaveUser(_userService.CurrentUser);
             _tvLanguage.Text = GetLanguage("zh");
             _languageDialog.Dismiss();
-            var confirm = GetString(Resource.String.confirm);
+            var confirm = GetString(Resource.String.dorralio_setting_language_restart_to_use);
             Toast.MakeText(this, confirm, ToastLength.Short).Show();
         }
 

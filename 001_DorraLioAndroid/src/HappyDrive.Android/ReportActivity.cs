@@ -13,6 +13,7 @@ using Com.Nova.HappyDrive.Shared.Services;
 using Com.Nova.HappyDrive.Shared.Utils;
 using System;
 using System.Linq;
+using Com.Nova.HappyDrive.Android;
 
 namespace Com.Vellarix.DorraLio.Android
 {
@@ -38,7 +39,7 @@ namespace Com.Vellarix.DorraLio.Android
         protected override void OnCreate(Bundle bundle)
         {
             _rcdDateTemp = this.Intent.GetStringExtra("rcddate");
-            SetContentView(Resource.Layout.Report);
+            SetContentView(Resource.Layout.dorralio_report);
             base.OnCreate(bundle);
 
             var title = this.Intent.GetStringExtra("title");
@@ -63,22 +64,22 @@ namespace Com.Vellarix.DorraLio.Android
 
 
             _tvShare.Text = shareContent;
-            TextView tvTitle = FindViewById<TextView>(Resource.Id.tvTitle);
-            TextView tvSpec = FindViewById<TextView>(Resource.Id.tvSpec);
-            TextView tvMaxI1 = FindViewById<TextView>(Resource.Id.tvMaxI1);
-            TextView tvMaxP1 = FindViewById<TextView>(Resource.Id.tvMaxP1);
-            TextView tvMaxS1 = FindViewById<TextView>(Resource.Id.tvMaxS1);
-            TextView tvMaxN1 = FindViewById<TextView>(Resource.Id.tvMaxN1);
-            TextView tvMile1 = FindViewById<TextView>(Resource.Id.tvMile1);
-            TextView tvTime1 = FindViewById<TextView>(Resource.Id.tvTime1);
-            TextView tvI = FindViewById<TextView>(Resource.Id.tvI);
-            TextView tvV = FindViewById<TextView>(Resource.Id.tvV);
-            TextView tvSpeed = FindViewById<TextView>(Resource.Id.tvSpeed);
-            TextView tvNM = FindViewById<TextView>(Resource.Id.tvNM);
-            TextView tvP = FindViewById<TextView>(Resource.Id.tvP);
-            TextView tvCC = FindViewById<TextView>(Resource.Id.tvCC);
-            TextView tvSpeedUnit = FindViewById<TextView>(Resource.Id.tvSpeedUnit);
-            TextView tvKMUnit = FindViewById<TextView>(Resource.Id.tvKMUnit);
+            TextView tvTitle = FindViewById<TextView>(Resource.Id.dorralio_report_title_tv);
+            TextView tvSpec = FindViewById<TextView>(Resource.Id.dorralio_report_spec);
+            TextView tvMaxI1 = FindViewById<TextView>(Resource.Id.dorralio_report_maxi);
+            TextView tvMaxP1 = FindViewById<TextView>(Resource.Id.dorralio_report_maxp);
+            TextView tvMaxS1 = FindViewById<TextView>(Resource.Id.dorralio_report_max_speed);
+            TextView tvMaxN1 = FindViewById<TextView>(Resource.Id.dorralio_report_maxn);
+            TextView tvMile1 = FindViewById<TextView>(Resource.Id.dorralio_report_mile);
+            TextView tvTime1 = FindViewById<TextView>(Resource.Id.dorralio_report_time);
+            TextView tvI = FindViewById<TextView>(Resource.Id.dorralio_report_i);
+            TextView tvV = FindViewById<TextView>(Resource.Id.dorralio_report_v);
+            TextView tvSpeed = FindViewById<TextView>(Resource.Id.dorralio_report_speed);
+            TextView tvNM = FindViewById<TextView>(Resource.Id.dorralio_report_n);
+            TextView tvP = FindViewById<TextView>(Resource.Id.dorralio_report_p);
+            TextView tvCC = FindViewById<TextView>(Resource.Id.dorralio_report_cc);
+            TextView tvSpeedUnit = FindViewById<TextView>(Resource.Id.dorralio_report_speed_unit_tv);
+            TextView tvKMUnit = FindViewById<TextView>(Resource.Id.dorralio_report_km_unit_tv);
 
             tvTitle.Text = title;
             tvSpec.Text = spec;
@@ -106,13 +107,13 @@ namespace Com.Vellarix.DorraLio.Android
 
         public override void InitControls()
         {
-            this._llReport = FindViewById<LinearLayout>(Resource.Id.llReport);
-            this._tvTitle = FindViewById<TextView>(Resource.Id.tvTitle);
-            this._ivBack = FindViewById<ImageView>(Resource.Id.ivBack);
-            this._tvShare = FindViewById<TextView>(Resource.Id.tvShare);
+            this._llReport = FindViewById<LinearLayout>(Resource.Id.dorralio_report_ll);
+            this._tvTitle = FindViewById<TextView>(Resource.Id.dorralio_report_title_tv);
+            this._ivBack = FindViewById<ImageView>(Resource.Id.dorralio_report_back_iv);
+            this._tvShare = FindViewById<TextView>(Resource.Id.report_share_tv);
 
-            this._tvKMUnit = FindViewById<TextView>(Resource.Id.tvKMUnit);
-            this._tvSpeedUnit = FindViewById<TextView>(Resource.Id.tvSpeedUnit);
+            this._tvKMUnit = FindViewById<TextView>(Resource.Id.dorralio_report_km_unit_tv);
+            this._tvSpeedUnit = FindViewById<TextView>(Resource.Id.dorralio_report_speed_unit_tv);
         }
 
         public override void RegisterEvents()
@@ -192,13 +193,13 @@ namespace Com.Vellarix.DorraLio.Android
         {
             if (_userService.CurrentUser.Detail.MeasureSystem == MeasureSystemType.Metric.ToString())
             {
-                _tvKMUnit.Text = GetString(Resource.String.KM);
-                _tvSpeedUnit.Text = GetString(Resource.String.KMH);
+                _tvKMUnit.Text = GetString(Resource.String.common_unit_km);
+                _tvSpeedUnit.Text = GetString(Resource.String.common_unit_speed);
             }
             else
             {
-                _tvKMUnit.Text = GetString(Resource.String.Mi);
-                _tvSpeedUnit.Text = GetString(Resource.String.MiH);
+                _tvKMUnit.Text = GetString(Resource.String.common_unit_km_mi);
+                _tvSpeedUnit.Text = GetString(Resource.String.common_unit_speed_mi);
             }
         }
     }

@@ -37,14 +37,14 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 
         public void ShowDialog()
         {
-            View iphoneView = _context.LayoutInflater.Inflate(Resource.Layout.dialog_device, null);
+            View iphoneView = _context.LayoutInflater.Inflate(Resource.Layout.dorralio_setting_device_address, null);
             InitDeviceDialogContorls(iphoneView);
             RegisterDeviceDialogEvents();
-            _deviceDialog = new Dialog(_context, Resource.Style.MenuDialogFill);
+            _deviceDialog = new Dialog(_context, Resource.Style.common_dialog);
             _deviceDialog.Show();
 
             Window d1Window = _deviceDialog.Window;
-            d1Window.SetWindowAnimations(Resource.Style.MenuAnimFades);
+            d1Window.SetWindowAnimations(Resource.Style.lan_DialogWindowAnim);
             WindowManagerLayoutParams lp1 = d1Window.Attributes;
             lp1.X = 0; // new 位置X坐标
             lp1.Height = WindowManagerLayoutParams.WrapContent; // 高度
@@ -59,9 +59,9 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 
         private void InitDeviceDialogContorls(View contentView)
         {
-            _tvdeviceSave = contentView.FindViewById<TextView>(Resource.Id.tvdeviceSave);
-            _tvDeviceSaveCancel = contentView.FindViewById<TextView>(Resource.Id.tvDeviceSaveCancel);
-            _etDeviceAddress = contentView.FindViewById<EditText>(Resource.Id.etDeviceAddress);
+            _tvdeviceSave = contentView.FindViewById<TextView>(Resource.Id.dorralio_setting_device_save_tv);
+            _tvDeviceSaveCancel = contentView.FindViewById<TextView>(Resource.Id.dorralio_setting_device_cancel_tv);
+            _etDeviceAddress = contentView.FindViewById<EditText>(Resource.Id.dorralio_setting_device_address_et);
             _etDeviceAddress.Text = DeviceAddressHelper.GetNumString(_userService.CurrentUser.Detail.DeviceAddress);
         }
 

@@ -131,7 +131,7 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 			this._drivingLog.LogTime = DateTime.Now.Date;
 
 			MakeUser ();
-			SetContentView(Resource.Layout.dorralio);
+			SetContentView(Resource.Layout.dorralio_main);
 			base.OnCreate (bundle);
 			_sppIntent = new Intent ("Com.Vellarix.SPPService");
 			_sppIntent.SetPackage ("com.vellarix.DorraLio");
@@ -172,30 +172,30 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 
 		public override void InitControls()
 		{
-			this._ivHead = FindViewById<ImageView> (Resource.Id.ivHead);
+			this._ivHead = FindViewById<ImageView> (Resource.Id.dorralio_main_head_iv);
 
-			this._llButtons = FindViewById<LinearLayout> (Resource.Id.llButtons);
-			this._llLowEnergyButtons = FindViewById<LinearLayout> (Resource.Id.llLEButtons);
+			this._llButtons = FindViewById<LinearLayout> (Resource.Id.dorralio_main_button_ll);
+			this._llLowEnergyButtons = FindViewById<LinearLayout> (Resource.Id.dorralio_main_le_ll);
 
-			this._btSupreLowEnergy = FindViewById<Button> (Resource.Id.btSupreLowEnergy);
-			this._btQuitSuperLowEnergy = FindViewById<Button> (Resource.Id.btQuitSuperLowEnergy);
-			this._btCustom = FindViewById<Button> (Resource.Id.btCustom);
-			this._tvModel = FindViewById<TextView> (Resource.Id.tvModel);
-			this._btReport = FindViewById<Button> (Resource.Id.btReport);
-			this._btLowEnergy = FindViewById<Button> (Resource.Id.btLowEnergy);
+			this._btSupreLowEnergy = FindViewById<Button> (Resource.Id.dorralio_main_super_low_energy_model_bt);
+			this._btQuitSuperLowEnergy = FindViewById<Button> (Resource.Id.dorralio_main_le_quit_bt);
+			this._btCustom = FindViewById<Button> (Resource.Id.dorralio_main_custom_model_bt);
+			this._tvModel = FindViewById<TextView> (Resource.Id.dorralio_main_model_tv);
+			this._btReport = FindViewById<Button> (Resource.Id.dorralio_main_report_tv);
+			this._btLowEnergy = FindViewById<Button> (Resource.Id.dorralio_main_low_energy_model_bt);
 
-			this._tvConnect = FindViewById<TextView> (Resource.Id.tvConnect);
-			this._btDefault = FindViewById<Button> (Resource.Id.btDefault);
-			this._btSport = FindViewById<Button> (Resource.Id.btSport);
-			this._tvBaterry = FindViewById<TextView> (Resource.Id.tvBaterry);
-			this._tvMaxMile = FindViewById<TextView> (Resource.Id.tvMaxMile);
-			this._tvMaxTime = FindViewById<TextView> (Resource.Id.tvMaxTime);
-			this._tvMaxSpeed = FindViewById<TextView> (Resource.Id.tvMaxSpeed);
-			this._sbSuperLE = FindViewById<SeekBar> (Resource.Id.sbSuperLEPercent);
-			this._tvLog = FindViewById<TextView> (Resource.Id.tvLog);
-			this._btApplySuperLE = FindViewById<Button> (Resource.Id.btApplySuperLE);
-			this._tvKMUnit = FindViewById<TextView> (Resource.Id.tvKMPH);
-			this._tvSpeedUnit = FindViewById<TextView> (Resource.Id.tvMaxSpeedUnit);
+			this._tvConnect = FindViewById<TextView> (Resource.Id.dorralio_main_connect_tv);
+			this._btDefault = FindViewById<Button> (Resource.Id.dorralio_main_default_model_bt);
+			this._btSport = FindViewById<Button> (Resource.Id.dorralio_main_sport_model_bt);
+			this._tvBaterry = FindViewById<TextView> (Resource.Id.dorralio_main_baterry_tv);
+			this._tvMaxMile = FindViewById<TextView> (Resource.Id.dorralio_main_max_mile_tv);
+			this._tvMaxTime = FindViewById<TextView> (Resource.Id.dorralio_main_max_time_tv);
+			this._tvMaxSpeed = FindViewById<TextView> (Resource.Id.dorralio_main_max_speed_tv);
+			this._sbSuperLE = FindViewById<SeekBar> (Resource.Id.dorralio_main_le_sb);
+			this._tvLog = FindViewById<TextView> (Resource.Id.dorralio_main_log_tv);
+			this._btApplySuperLE = FindViewById<Button> (Resource.Id.dorralio_main_apply_superle_bt);
+			this._tvKMUnit = FindViewById<TextView> (Resource.Id.dorralio_main_km_tv);
+			this._tvSpeedUnit = FindViewById<TextView> (Resource.Id.dorralio_main_speed_tv);
 		
 		}
 
@@ -257,11 +257,11 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 
 		private void LoadUnit(){
 			if (this._userService.CurrentUser.Detail.MeasureSystem == MeasureSystemType.KM.ToString ()) {
-				this._tvKMUnit.Text = this.GetString(Resource.String.km);
-				this._tvSpeedUnit.Text = this.GetString (Resource.String.kph);
+				this._tvKMUnit.Text = this.GetString(Resource.String.common_unit_km);
+				this._tvSpeedUnit.Text = this.GetString (Resource.String.common_unit_speed);
 			} else {
-				this._tvKMUnit.Text = this.GetString(Resource.String.mile);
-				this._tvSpeedUnit.Text = this.GetString(Resource.String.mph);
+				this._tvKMUnit.Text = this.GetString(Resource.String.common_unit_km_mi);
+				this._tvSpeedUnit.Text = this.GetString(Resource.String.common_unit_speed_mi);
 			}
 		}
 
@@ -299,12 +299,12 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 			this._tvMaxSpeed.Text = speedLimit.ToString ("F1");
 
 			var tick = this._driving.EvaluationTime;
-			var timeFmt = this.GetString (Resource.String.time_hhmm);
+			var timeFmt = this.GetString (Resource.String.dorralio_main_time_format);
 			this._tvMaxTime.Text = tick.TotalSeconds>0?string.Format(timeFmt,tick.Hours,tick.Minutes):"?";
 
 			if (this._driving.DeviceState==HappyDeviceState.ConnectError) {
 				this._driving.DeviceState = HappyDeviceState.Disconnect;
-				this.ShowOkMessage (Resource.String.tbl_connectfail_title, Resource.String.tbl_connectfail_info);
+				this.ShowOkMessage (Resource.String.device_connect_fail_title, Resource.String.device_connect_fail_desc);
 			}
 
 			this.DoUpdate ();
@@ -312,13 +312,13 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 
 		private int GetConText(HappyDeviceState state){
 			if (state == HappyDeviceState.Connected) {
-				return Resource.String.connected;
+				return Resource.String.device_con_text;
 			} else if (state == HappyDeviceState.Disconnect) {
-				return Resource.String.disconnect;
+				return Resource.String.default_con_text;
 			} else if (state == HappyDeviceState.Connecting) {
-				return Resource.String.connecting;
+				return Resource.String.device_scan_text;
 			} else if (state == HappyDeviceState.ConnectError) {
-				return Resource.String.tbl_connectfail_title;
+				return Resource.String.device_connect_fail_title;
 			} else {
 				throw new System.Exception ("unkown device state");
 			}
@@ -328,31 +328,31 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 		{
 			this._driving.SaveRcds ();
 			var intent = new Intent (this,typeof(ReportActivity));
-			var title = this.GetString (Resource.String.repTitle);
-			var share = this.GetString (Resource.String.repShare);
-			var spec = this.GetString (Resource.String.repSpec);
-			var maxi = this.GetString (Resource.String.repMaxI);
-			var maxp = this.GetString (Resource.String.repMaxP);
-			var maxspeed = this.GetString (Resource.String.repMaxSpeed);
-			var maxn = this.GetString (Resource.String.repMaxN);
-			var mile = this.GetString (Resource.String.repMile);
-			var time = this.GetString (Resource.String.repTime);
-			var i = this.GetString (Resource.String.repRi);
-			var v = this.GetString (Resource.String.repRv);
-			var speed = this.GetString (Resource.String.repSpeed);
-			var nm = this.GetString (Resource.String.repRnm);
-			var p = this.GetString (Resource.String.repRp);
-			var cc = this.GetString (Resource.String.repCC);
-			var rcddt = this.GetString (Resource.String.repRcdDateFmt);
+			var title = this.GetString (Resource.String.dorralio_report_title);
+			var share = this.GetString (Resource.String.common_share);
+			var spec = this.GetString (Resource.String.dorralio_report_spec);
+			var maxi = this.GetString (Resource.String.dorralio_report_maxi);
+			var maxp = this.GetString (Resource.String.dorralio_report_maxp);
+			var maxspeed = this.GetString (Resource.String.dorralio_report_maxspeed);
+			var maxn = this.GetString (Resource.String.dorralio_report_maxn);
+			var mile = this.GetString (Resource.String.dorralio_report_mile);
+			var time = this.GetString (Resource.String.dorralio_report_time);
+			var i = this.GetString (Resource.String.dorralio_report_i);
+			var v = this.GetString (Resource.String.dorralio_report_v);
+			var speed = this.GetString (Resource.String.dorralio_report_speed);
+			var nm = this.GetString (Resource.String.dorralio_report_nm);
+			var p = this.GetString (Resource.String.dorralio_report_p);
+			var cc = this.GetString (Resource.String.dorralio_report_cc);
+			var rcddt = this.GetString (Resource.String.dorralio_report_record_date);
 			var kmUnit = string.Empty;
 			var speedUnit = string.Empty;
 
 			if (this._userService.CurrentUser.Detail.MeasureSystem == MeasureSystemType.KM.ToString ()) {
-				kmUnit = this.GetString(Resource.String.km);
-				speedUnit = this.GetString (Resource.String.kph);
+				kmUnit = this.GetString(Resource.String.common_unit_km);
+				speedUnit = this.GetString (Resource.String.common_unit_speed);
 			} else {
-				kmUnit = this.GetString(Resource.String.mile);
-				speedUnit = this.GetString(Resource.String.mph);
+				kmUnit = this.GetString(Resource.String.common_unit_km_mi);
+				speedUnit = this.GetString(Resource.String.common_unit_speed_mi);
 			}
 			intent.PutExtra ("title", title);
 			intent.PutExtra ("share", share);
@@ -394,7 +394,7 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 
 		private void _btApplySuperLE_Click(object sender, EventArgs e){
 			if (_driving.DeviceState != HappyDeviceState.Connected) {
-				var warnMsg = this.GetString (Resource.String.not_connect_status);
+				var warnMsg = this.GetString (Resource.String.dorralio_main_msg_device_notconnected);
 				Toast.MakeText (this, warnMsg, ToastLength.Short).Show ();
 				return;
 			}
@@ -402,8 +402,8 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 
 			this._dorralioSender.Send (mode,this);
 
-			var sendmsg = this.GetString(Resource.String.send_cur_speedperli);
-			var message = this.GetString (Resource.String.cur_spl_send);
+			var sendmsg = this.GetString(Resource.String.dorralio_main_msg_device_start);
+			var message = this.GetString (Resource.String.dorralio_main_msg_apply_success);
 			this.AddLog (string.Format("{0} {1} {2}",DateTime.Now.ToString("hh:mm"),sendmsg,mode.GetNameByLan()));
 			global::Android.Widget.Toast.MakeText (this, message, ToastLength.Short).Show (); 
 		}
@@ -415,7 +415,7 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 			}
 			var mode = this._currentMode;
 			this._dorralioSender.Send (mode,this);
-			var sendmsg = this.GetString(Resource.String.send_cur_speedperli);
+			var sendmsg = this.GetString(Resource.String.dorralio_main_msg_device_start);
 			this.AddLog (string.Format("{0} {1} {2}",DateTime.Now.ToString("hh:mm"),sendmsg,mode.GetNameByLan()));
 		}
 
@@ -469,7 +469,7 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 			}
 
 			if (this._driving.DeviceState == HappyDeviceState.Disconnect || this._driving.DeviceState== HappyDeviceState.ConnectError) {
-				var sendmsg = this.GetString (Resource.String.connect_device);
+				var sendmsg = this.GetString (Resource.String.dorralio_main_try_to_connect);
 				this.CallServiceToConnect ();
 
 				this.AddLog (string.Format ("{0} {1} {2}", DateTime.Now.ToString ("hh:mm"), sendmsg, this._userService.CurrentUser.Detail.DeviceAddress));
@@ -502,9 +502,9 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 		private void ChangeToMode(DorraLioMode mode, bool send = true){
 			this._currentMode = mode;
 			this._userService.CurrentUser.Detail.CurrentModeId = mode.Id;
-			var warnMsg = this.GetString (Resource.String.not_connect_status);
-			var message = this.GetString (Resource.String.send_cur_speedperli);
-			var sendmsg = this.GetString (Resource.String.change_mode);
+			var warnMsg = this.GetString (Resource.String.dorralio_main_msg_device_notconnected);
+			var message = this.GetString (Resource.String.dorralio_main_msg_device_start);
+			var sendmsg = this.GetString (Resource.String.dorralio_main_msg_device_start_time);
 
 			if (this._driving.DeviceState == HappyDeviceState.Connected) {
 				if (send) {
@@ -527,7 +527,7 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 				if (this._driving.DeviceState == HappyDeviceState.Disconnect || this._driving.DeviceState== HappyDeviceState.ConnectError) {
 					this.CallServiceToConnect ();
 
-					var log = DateTime.Now.ToString ("hh:mm") + " " + this.GetString (Resource.String.connect_device_fmt);
+					var log = DateTime.Now.ToString ("hh:mm") + " " + this.GetString (Resource.String.dorralio_main_msg_try_connect);
 					this.AddLog (string.Format (log,this._userService.CurrentUser.Detail.DeviceAddress));
 				}
 			}
@@ -588,7 +588,7 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 			User currentUser = null;
 			int result = -1;
 			if (user == null) {
-				var version = GetString (Resource.String.trial_version);
+				var version = GetString (Resource.String.register_tryuser_name);
 				result = this._userService.CreatTryUser (version, out user);
 				if (result != 0) {
 					return;
@@ -610,7 +610,7 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 		{
 			if (!_canExit) {
 				_canExit = true;
-				_toast = Toast.MakeText (Application.Context, Resource.String.press_back_again, ToastLength.Short);
+				_toast = Toast.MakeText (Application.Context, Resource.String.main_exist_tip, ToastLength.Short);
 				_toast.Show ();
 				this._ivHead.PostDelayed (() => { _canExit=false;},1000);
 			} else {

@@ -140,11 +140,11 @@ namespace Com.Nova.HappyDrive.Android.Update
                     if (System.IO.File.Exists(_apkPath))
                     {
                         AlertDialog.Builder builder5 = new AlertDialog.Builder(_context);
-                        builder5.SetTitle(_context.GetString(Resource.String.soft_update_title));
+                        builder5.SetTitle(_context.GetString(Resource.String.setting_version_update));
                         builder5.SetMessage("检测到本地已有最新版本安装文件，是否直接安装?");
                         builder5.SetPositiveButton("直接安装", OnInstallClick);
                         builder5.SetNeutralButton("重新下载", OnRedownloadClick);
-                        builder5.SetNegativeButton(_context.GetString(Resource.String.soft_update_cancel), OnExistCancelClick);
+                        builder5.SetNegativeButton(_context.GetString(Resource.String.common_cancel), OnExistCancelClick);
                         _existNotifyDialog = builder5.Create();
                         _existNotifyDialog.SetCancelable(false);
                         _existNotifyDialog.Show();
@@ -152,10 +152,10 @@ namespace Com.Nova.HappyDrive.Android.Update
                     else
                     {
                         AlertDialog.Builder builder = new AlertDialog.Builder(_context);
-                        builder.SetTitle(_context.GetString(Resource.String.soft_update_title));
-                        builder.SetMessage(_context.GetString(Resource.String.soft_update_info));
-                        builder.SetPositiveButton(_context.GetString(Resource.String.soft_update_updatebtn), OnUpdateClick);
-                        builder.SetNegativeButton(_context.GetString(Resource.String.soft_update_cancel), OnNotifyCancelClick);
+                        builder.SetTitle(_context.GetString(Resource.String.setting_version_update));
+                        builder.SetMessage(_context.GetString(Resource.String.setting_version_checked_yes));
+                        builder.SetPositiveButton(_context.GetString(Resource.String.setting_version_update_text), OnUpdateClick);
+                        builder.SetNegativeButton(_context.GetString(Resource.String.common_cancel), OnNotifyCancelClick);
                         _notifyDialog = builder.Create();
                         _notifyDialog.SetCancelable(false);
                         _notifyDialog.Show();
@@ -163,7 +163,7 @@ namespace Com.Nova.HappyDrive.Android.Update
                 }
                 else
                 {
-                    DialogExtentions.ShowOkMessage(_context, _context.GetString(Resource.String.soft_update_latest));
+                    DialogExtentions.ShowOkMessage(_context, _context.GetString(Resource.String.setting_version_checked_no));
                 }
             }
             else
@@ -183,14 +183,14 @@ namespace Com.Nova.HappyDrive.Android.Update
         private void ShowDownloadProgress()
         {
             AlertDialog.Builder builder = new AlertDialog.Builder(_context);
-            builder.SetTitle(_context.GetString(Resource.String.soft_updating));
+            builder.SetTitle(_context.GetString(Resource.String.setting_version_updating));
 
-            View view = _context.LayoutInflater.Inflate(Resource.Layout.progressbar, null);
-            _progressBar = view.FindViewById<ProgressBar>(Resource.Id.progress);
+            View view = _context.LayoutInflater.Inflate(Resource.Layout.common_progress_bar, null);
+            _progressBar = view.FindViewById<ProgressBar>(Resource.Id.common_progress_bar);
             _progressBar.Max = 100;
             builder.SetView(view);
 
-            builder.SetNegativeButton(_context.GetString(Resource.String.soft_update_cancel),
+            builder.SetNegativeButton(_context.GetString(Resource.String.common_cancel),
                 (o, e) =>
                 {
                     _downloadDialog.Dismiss();

@@ -50,8 +50,8 @@ namespace Com.Nova.HappyDrive.Android.Common.UI
             ScreenHeight = 5000;
 
 
-            _power = _context.GetString(Resource.String.power);
-            _cc = _context.GetString(Resource.String.cc);
+            _power = _context.GetString(Resource.String.dorralio_custom_line_p);
+            _cc = _context.GetString(Resource.String.dorralio_custom_line_cc);
 
         }
 
@@ -84,7 +84,7 @@ namespace Com.Nova.HappyDrive.Android.Common.UI
             var xindex = (x - _xMin) / xspan;
             var yindex = (_yMax - y) / yspan;
 
-            var intx = (int) Math.Round(xindex, MidpointRounding.AwayFromZero) - 1;
+            var intx = (int) System.Math.Round(xindex, MidpointRounding.AwayFromZero) - 1;
             var inty = (int) (yindex);
 
             if (intx < 0 || intx > 9)

@@ -35,11 +35,11 @@ namespace Com.Nova.HappyDrive.Android.Common.PopTips
         /// <returns>PopupWindow</returns>
         public PopupWindow Create(int height, int width)
         {
-            ContentView = SetContentVew(Resource.Layout.pop_tip);
+            ContentView = SetContentVew(Resource.Layout.common_tip);
             PopWindow = GenerateWindow(height, width);
             SetOutsideTouch(true);
             SetTouchable(false);
-            SetBackground(Resource.Drawable.bg_pop_tip);
+            SetBackground(Resource.Drawable.common_pop_transparent);
             return PopWindow;
         }
         /// <summary>
@@ -48,13 +48,13 @@ namespace Com.Nova.HappyDrive.Android.Common.PopTips
         /// <param name="text"></param>
         public void SetTipText(string text)
         {
-            _tvTip = ContentView.FindViewById<TextView>(Resource.Id.tvPopTip);
+            _tvTip = ContentView.FindViewById<TextView>(Resource.Id.common_tip_tv);
 
             _tvTip.Text = text;
         }
         public void SetTipText(int stringRes)
         {
-            _tvTip = ContentView.FindViewById<TextView>(Resource.Id.tvPopTip);
+            _tvTip = ContentView.FindViewById<TextView>(Resource.Id.common_tip_tv);
 
             _tvTip.Text = Context.GetString(stringRes);
 
@@ -91,7 +91,7 @@ namespace Com.Nova.HappyDrive.Android.Common.PopTips
         {
             ContentView = view;
             PopWindow = GenerateWindow(height, width);
-            SetBackground(Resource.Drawable.bg_pop_tip);
+            SetBackground(Resource.Drawable.common_pop_transparent);
             return PopWindow;
         }
         /// <summary>

@@ -1,0 +1,3 @@
+using Android.Runtime;
+
+[assembly: ResourceDesigner("Com.Nova.HappyDrive.Android.Resource", IsApplication = true)]

@@ -1,6 +1,10 @@
 // Stand-in for Mono.Android's Android.Bluetooth.BluetoothAdapter (one adapter, switched on), BluetoothDevice
-// and BluetoothSocket. No controller answers yet: Connect() fails as it does when no device answers.
+// and BluetoothSocket. The socket's other end stands in for the e-bike controller, a device that reports back
+// each frame it receives. With BLUETOOTH_SPP_PEER=host:port set, the socket is a TCP connection to that peer
+// instead, so a test or a person plays the controller (and Connect fails as on Android when no one answers).
 using System;
+using System.IO.Pipes;
+using System.Net.Sockets;
 using System.Text.RegularExpressions;
 using Android.OS;
 
@@ -60,6 +64,8 @@ namespace Android.Bluetooth
 	public sealed class BluetoothSocket : Java.Lang.Object
 	{
 		bool closed;
+		TcpClient peer;
+		AnonymousPipeServerStream controller;
 
 		internal BluetoothSocket (BluetoothDevice device)
 		{
@@ -76,15 +82,39 @@ namespace Android.Bluetooth
 
 		public void Connect ()
 		{
-			if (closed)
-				throw new Java.IO.IOException ("socket closed");
-			throw new Java.IO.IOException ("read failed, socket might closed or timeout, read ret: -1");
+			var address = System.Environment.GetEnvironmentVariable ("BLUETOOTH_SPP_PEER");
+			lock (this) {
+				if (closed)
+					throw new Java.IO.IOException ("socket closed");
+				if (string.IsNullOrEmpty (address)) {
+					// The controller: what is written to it comes back to be read.
+					controller = new AnonymousPipeServerStream (PipeDirection.Out);
+					OutputStream = controller;
+					InputStream = new AnonymousPipeClientStream (PipeDirection.In, controller.ClientSafePipeHandle);
+					IsConnected = true;
+					return;
+				}
+				peer = new TcpClient ();
+			}
+			int colon = address.LastIndexOf (':');
+			try {
+				peer.Connect (address.Substring (0, colon), int.Parse (address.Substring (colon + 1)));
+			} catch (Exception e) when (e is SocketException || e is ObjectDisposedException) {
+				throw new Java.IO.IOException ("read failed, socket might closed or timeout, read ret: -1");
+			}
+			InputStream = OutputStream = peer.GetStream ();
+			IsConnected = true;
 		}
 
 		public void Close ()
 		{
-			closed = true;
-			IsConnected = false;
+			lock (this) {
+				closed = true;
+				IsConnected = false;
+				peer?.Close ();
+				controller?.Dispose ();
+				InputStream?.Dispose ();
+			}
 		}
 	}
 

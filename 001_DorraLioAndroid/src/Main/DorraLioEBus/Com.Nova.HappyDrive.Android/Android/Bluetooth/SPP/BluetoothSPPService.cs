@@ -70,7 +70,8 @@ namespace Com.Nova.HappyDrive.Android.Bluetooth.SPP
 				socket.Connect ();
 				this.SetState (StateConnected);
 
-				var buffer = new byte[1024];
+				// One frame (2 bytes) a read: the driving state parses one frame from each.
+				var buffer = new byte[2];
 				int bytes;
 				while ((bytes = socket.InputStream.Read (buffer, 0, buffer.Length)) > 0) {
 					var data = new byte[bytes];

@@ -420,6 +420,6 @@ namespace Android.Runtime
 			}
 		}
 
-		static void Log (string line) => Android.Util.Log.Info (LogTag, line);
+		static void Log (string line) => Android.Util.Log.Debug (LogTag, line);
 	}
 }

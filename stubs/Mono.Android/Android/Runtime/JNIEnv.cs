@@ -2,8 +2,8 @@
 // the Umeng social SDK (a sign-in and sharing service) that can't be had here. It keeps plain Java objects by
 // handle (class, fields, what setters were given), strings and arrays. Constructors make an object of their class;
 // a call answers what a matching setter stored on the object, else an object of the declared return class (kept
-// for the same getter), else the Java default. Every constructor, call and field access is logged with its
-// arguments through Android.Util.Log, so a person sees what the SDK was asked to do.
+// for the same getter), else the Java default. Every constructor and call, and each field set or read (static
+// constants aside), is logged with its arguments through Android.Util.Log, so a person sees what the SDK was asked.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -14,7 +14,7 @@ namespace Android.Runtime
 {
 	public static class JNIEnv
 	{
-		public const string LogTag = "UmengSDK";
+		const string LogTag = "UmengSDK";
 
 		class JavaObject
 		{
@@ -187,12 +187,13 @@ namespace Android.Runtime
 			lock (sync) {
 				Member m = members [(int) jfieldID - 1];
 				JavaObject o = Lookup (self);
+				bool constant = m.Static && m.Signature [0] == 'L' && m.Signature != "Ljava/lang/String;";
 				if (!o.Values.TryGetValue (m.Name, out object value)) {
 					value = Default (m.Signature);
-					if (m.Static && m.Signature [0] == 'L' && m.Signature != "Ljava/lang/String;")
+					if (constant)
 						o.Values [m.Name] = value = New (m.Signature, Simple (m.Signature.Substring (1, m.Signature.Length - 2)) + "." + m.Name);
 				}
-				if (!m.Static)
+				if (!constant)
 					Log (o.Label + "." + m.Name + " -> " + Show (value));
 				return value;
 			}

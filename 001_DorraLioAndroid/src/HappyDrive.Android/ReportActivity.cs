@@ -64,7 +64,7 @@ namespace Com.Vellarix.DorraLio.Android
 
 
             _tvShare.Text = shareContent;
-            TextView tvTitle = FindViewById<TextView>(Resource.Id.dorralio_report_title_tv);
+            TextView tvTitle = FindViewById<TextView>(Resource.Id.dorralio_report_head_tv);
             TextView tvSpec = FindViewById<TextView>(Resource.Id.dorralio_report_spec);
             TextView tvMaxI1 = FindViewById<TextView>(Resource.Id.dorralio_report_maxi);
             TextView tvMaxP1 = FindViewById<TextView>(Resource.Id.dorralio_report_maxp);

@@ -628,7 +628,7 @@ namespace Android.Host
 				return;
 			var name = view.IdName ?? AppResources.IdName (view.Id);
 			var text = (view as TextView)?.Text;
-			if (name != null || !string.IsNullOrEmpty (text) || view is AdapterView || view is ProgressBar) {
+			if (name != null || !string.IsNullOrEmpty (text) || view is AdapterView || view is ProgressBar || view.Selected) {
 				sb.Append (' ', depth * 2).Append (prefix).Append (name ?? "-").Append (' ').Append (view.GetType ().Name);
 				if (view is TextView)
 					sb.Append (" \"").Append (text?.Replace ("\n", "\\n")).Append ('"');

@@ -32,7 +32,7 @@ namespace DorraLio.Tests.App
             return (ControlLineView)app.Host.TopActivity.FindViewById(Resource.Id.dorralio_home_control_line);
         }
 
-        // Takes the frames the app sends to the controller.
+        // Set as the driving state's sender: takes the frames the app sends to the controller.
         sealed class Port : ISendPort
         {
             public readonly List<string> Frames = new List<string>();

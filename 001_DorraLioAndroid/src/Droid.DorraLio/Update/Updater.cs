@@ -214,8 +214,8 @@ namespace Com.Nova.HappyDrive.Android.Update
                     {
                         string downloadPath = global::Android.OS.Environment.ExternalStorageDirectory.Path;
 
-                        downloadPath = System.IO.Path.Combine(downloadPath, "hiDriver", "download");
-                        this._apkPath = System.IO.Path.Combine(downloadPath, "HiDrive" + _remoteVersion.VersionName + ".apk");
+                        downloadPath = System.IO.Path.Combine(downloadPath, "dorralio", "download");
+                        this._apkPath = System.IO.Path.Combine(downloadPath, "dorralio" + _remoteVersion.VersionName + ".apk");
 
                         URL url = new URL(_remoteVersion.DownloadUrl);
                         HttpURLConnection conn = (HttpURLConnection)url.OpenConnection();

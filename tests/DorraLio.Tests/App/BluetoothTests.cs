@@ -90,6 +90,7 @@ namespace DorraLio.Tests.App
                 Assert.Equal(p.MakeMode(102), peer.Receive(32).Skip(30).ToArray());
                 peer.Send(p.MakeMaxSpeedLimit(0.5f), p.MakePLimit(0.25f), p.MakeMode(modeId));
                 WaitFor(app, "toast: " + toast);
+                Assert.Contains("toast: " + toast, app.Lines);
                 var mode = IOC.ReSolve<IUserService>().CurrentUser.Detail.GetMode(modeId);
                 Assert.Equal(0.5f, mode.SpeedLimit, 0.01f);
                 Assert.Equal(0.25f, mode.PLimit, 0.01f);
@@ -106,7 +107,7 @@ namespace DorraLio.Tests.App
                 Connect(app);
                 WaitFor(app, "D/BluetoothSPP: Connected");
                 peer.Accept().Close();
-                WaitFor(app, "connect_tv TextView \"Not connected\"");
+                Assert.Contains("connect_tv TextView \"Not connected\"", WaitFor(app, "Not connected"));
                 app.Run("tap dorralio_main_connect_tv");
                 Assert.Contains("connect_tv TextView \"" + Address + "\"", WaitFor(app, Address + "\""));
                 peer.Accept();

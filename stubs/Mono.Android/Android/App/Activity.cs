@@ -11,7 +11,6 @@ namespace Android.App
 {
 	public class Activity : Context
 	{
-		internal View ContentView;
 		internal Activity Caller;
 		internal int RequestCode = -1;
 		internal Result ResultCode = Result.Canceled;
@@ -29,13 +28,17 @@ namespace Android.App
 			get { return LayoutInflater.From (this); }
 		}
 
+		public Window Window { get; } = new Window ();
+
+		internal View ContentView => Window.ContentView;
+
 		public IWindowManager WindowManager {
 			get { return AndroidHost.Current.WindowManager; }
 		}
 
 		public void SetContentView (int layoutResID)
 		{
-			ContentView = LayoutInflater.Inflate (layoutResID, null);
+			Window.ContentView = LayoutInflater.Inflate (layoutResID, null);
 		}
 
 		public View FindViewById (int id)

@@ -18,6 +18,10 @@ namespace Android.Views
 		{
 		}
 
+		public int ChildCount => Children.Count;
+
+		public View GetChildAt (int index) => Children [index];
+
 		public void AddView (View child)
 		{
 			Children.Add (child);

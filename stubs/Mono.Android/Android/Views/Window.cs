@@ -1,5 +1,5 @@
-// Stand-in for Mono.Android's Android.Views.Window (a dialog's window: its content view and layout
-// attributes), IWindowManager and Display (1080x1920).
+// Stand-in for Mono.Android's Android.Views.Window (an activity's or a dialog's window: its content view,
+// which is also its decor view, and layout attributes), IWindowManager and Display (1080x1920).
 using Android.Runtime;
 
 namespace Android.Views
@@ -11,6 +11,8 @@ namespace Android.Views
 		internal Window ()
 		{
 		}
+
+		public View DecorView => ContentView;
 
 		public WindowManagerLayoutParams Attributes { get; set; } = new WindowManagerLayoutParams ();
 

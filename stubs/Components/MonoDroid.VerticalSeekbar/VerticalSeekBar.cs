@@ -11,10 +11,6 @@ namespace MonoDroid.VerticalSeekbar
 	{
 		int min;
 
-		public VerticalSeekBar (Context context) : base (context)
-		{
-		}
-
 		public VerticalSeekBar (Context context, IAttributeSet attrs) : base (context, attrs)
 		{
 		}

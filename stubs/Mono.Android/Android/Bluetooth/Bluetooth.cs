@@ -50,9 +50,6 @@ namespace Android.Bluetooth
 
 		public string Address { get; }
 
-		// Known only once the device has been discovered.
-		public string Name => null;
-
 		public Bond BondState => Bond.None;
 
 		public BluetoothSocket CreateRfcommSocketToServiceRecord (Java.Util.UUID uuid)

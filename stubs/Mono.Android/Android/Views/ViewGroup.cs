@@ -10,10 +10,6 @@ namespace Android.Views
 	{
 		internal readonly List<View> Children = new List<View> ();
 
-		public ViewGroup (Context context) : base (context)
-		{
-		}
-
 		public ViewGroup (Context context, IAttributeSet attrs) : base (context, attrs)
 		{
 		}

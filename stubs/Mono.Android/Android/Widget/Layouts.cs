@@ -7,10 +7,6 @@ namespace Android.Widget
 {
 	public class LinearLayout : ViewGroup
 	{
-		public LinearLayout (Context context) : base (context)
-		{
-		}
-
 		public LinearLayout (Context context, IAttributeSet attrs) : base (context, attrs)
 		{
 		}
@@ -18,10 +14,6 @@ namespace Android.Widget
 
 	public class RelativeLayout : ViewGroup
 	{
-		public RelativeLayout (Context context) : base (context)
-		{
-		}
-
 		public RelativeLayout (Context context, IAttributeSet attrs) : base (context, attrs)
 		{
 		}

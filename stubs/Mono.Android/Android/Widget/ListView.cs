@@ -46,10 +46,6 @@ namespace Android.Widget
 
 	public class ListView : AdapterView
 	{
-		public ListView (Context context) : this (context, null)
-		{
-		}
-
 		public ListView (Context context, IAttributeSet attrs) : base (context, attrs)
 		{
 		}
@@ -60,8 +56,6 @@ namespace Android.Widget
 	public interface IAdapter : IJavaObject
 	{
 		int Count { get; }
-
-		Java.Lang.Object GetItem (int position);
 
 		long GetItemId (int position);
 

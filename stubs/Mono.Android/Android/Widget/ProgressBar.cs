@@ -11,10 +11,6 @@ namespace Android.Widget
 	{
 		int max = 100, progress;
 
-		public ProgressBar (Context context) : base (context)
-		{
-		}
-
 		public ProgressBar (Context context, IAttributeSet attrs) : base (context, attrs)
 		{
 		}
@@ -47,10 +43,6 @@ namespace Android.Widget
 	public class SeekBar : ProgressBar
 	{
 		bool fromUser;
-
-		public SeekBar (Context context) : base (context)
-		{
-		}
 
 		public SeekBar (Context context, IAttributeSet attrs) : base (context, attrs)
 		{

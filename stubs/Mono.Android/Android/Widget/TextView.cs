@@ -8,10 +8,6 @@ namespace Android.Widget
 {
 	public class TextView : View
 	{
-		public TextView (Context context) : base (context)
-		{
-		}
-
 		public TextView (Context context, IAttributeSet attrs) : base (context, attrs)
 		{
 			if (attrs is LayoutAttributes a)
@@ -30,10 +26,6 @@ namespace Android.Widget
 
 	public class Button : TextView
 	{
-		public Button (Context context) : base (context)
-		{
-		}
-
 		public Button (Context context, IAttributeSet attrs) : base (context, attrs)
 		{
 		}
@@ -41,10 +33,6 @@ namespace Android.Widget
 
 	public class EditText : TextView
 	{
-		public EditText (Context context) : base (context)
-		{
-		}
-
 		public EditText (Context context, IAttributeSet attrs) : base (context, attrs)
 		{
 		}
@@ -52,10 +40,6 @@ namespace Android.Widget
 
 	public class ImageView : View
 	{
-		public ImageView (Context context) : base (context)
-		{
-		}
-
 		public ImageView (Context context, IAttributeSet attrs) : base (context, attrs)
 		{
 		}

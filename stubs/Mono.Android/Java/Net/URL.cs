@@ -84,6 +84,5 @@ namespace Java.Net
 
 	public enum HttpStatus
 	{
-		Ok = 200,
 	}
 }

@@ -146,8 +146,10 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 		protected override void OnStart ()
 		{
 			base.OnStart ();
-			this._sppServiceConnection = new SPPServiceConnection (this);
-			this.BindService (this._sppIntent, this._sppServiceConnection, Bind.AutoCreate);
+			if (this._sppServiceConnection == null) {
+				this._sppServiceConnection = new SPPServiceConnection (this);
+				this.BindService (this._sppIntent, this._sppServiceConnection, Bind.AutoCreate);
+			}
 			this._timer.Start ();
 		}
 

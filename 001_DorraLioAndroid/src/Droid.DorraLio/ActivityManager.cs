@@ -10,6 +10,7 @@ namespace Com.Nova.HappyDrive.Android
 
 		public static void Add (Activity activity)
 		{
+			_activities.RemoveAll (a => a.IsFinishing);
 			_activities.Add (activity);
 		}
 

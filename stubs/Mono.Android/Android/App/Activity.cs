@@ -18,6 +18,10 @@ namespace Android.App
 
 		public Intent Intent { get; set; }
 
+		public bool IsFinishing {
+			get { return Finished; }
+		}
+
 		public Application Application {
 			get { return AndroidHost.Current.App; }
 		}

@@ -19,13 +19,20 @@ namespace DorraLio.Tests.App
         static readonly byte[] Apk = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray();
         readonly string apks = Path.Combine(TestEnv.Dir, "apks-" + Guid.NewGuid().ToString("N"));
 
-        // The HappyDrive server stand-in on 127.0.0.1 holding one APK; it answers once `open` is done.
-        WebApplication Server(string apk, Task open = null)
+        // The HappyDrive server stand-in on 127.0.0.1 holding one APK; it answers once `open` is done, and sends
+        // the APK once `download` is done.
+        WebApplication Server(string apk, Task open = null, Task download = null)
         {
             Directory.CreateDirectory(apks);
             File.WriteAllBytes(Path.Combine(apks, apk), Apk);
             var server = HappyDriveServer.Program.Create(new[] { "--urls=http://127.0.0.1:0", "--ApkFolder=" + apks, "--Logging:LogLevel:Default=Warning" });
-            server.Use(async (context, next) => { await (open ?? Task.CompletedTask); await next(); });
+            server.Use(async (context, next) =>
+            {
+                await (open ?? Task.CompletedTask);
+                if (context.Request.Path.Value.EndsWith(".apk"))
+                    await (download ?? Task.CompletedTask);
+                await next();
+            });
             server.StartAsync().Wait();
             return server;
         }
@@ -94,6 +101,26 @@ namespace DorraLio.Tests.App
                 Assert.Contains("positive Button \"直接安装\"\nnegative Button \"Cancel\"\nneutral Button \"重新下载\"", screen);
                 app.Run("tap positive");
                 Assert.Equal(2, app.Lines.Split('\n').Count(line => line == install));
+            }
+        }
+
+        [Fact]
+        public void CancelledDownloadLeavesNoInstallerAndRedownloadReplacesTheOldFile()
+        {
+            var download = new TaskCompletionSource();
+            using (var server = Server("dorralio-2-1.1.apk", download: download.Task))
+            using (var app = new TestApp(Url(server)))
+            {
+                var downloaded = Path.Combine(app.DataDir, "sdcard", "dorralio", "download", "dorralio1.1.apk");
+                app.EnterMain();
+                app.Run("wait 400", "tap positive", "tap negative");
+                download.SetResult();
+                app.Run("wait 400");
+                Assert.False(File.Exists(downloaded));
+
+                File.WriteAllBytes(downloaded, new byte[Apk.Length * 2]);
+                app.Run("tap dorralio_main_head_iv", "tap dorralio_setting_update_rl", "wait 400", "tap neutral", "wait 400");
+                Assert.Equal(Apk, File.ReadAllBytes(downloaded));
             }
         }
 

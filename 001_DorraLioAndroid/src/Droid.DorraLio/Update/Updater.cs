@@ -238,7 +238,7 @@ namespace Com.Nova.HappyDrive.Android.Update
                                 fileOutput.Dispose();
                             }
 
-                            using (System.IO.FileStream fos = System.IO.File.Open(_apkPath, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite))
+                            using (System.IO.FileStream fos = System.IO.File.Open(_apkPath, System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite))
                             {
                                 int count = 0;
                                 byte[] buffer = new byte[1024];
@@ -254,7 +254,12 @@ namespace Com.Nova.HappyDrive.Android.Update
                                         break;
                                     }
                                     fos.Write(buffer, 0, numread);
-                                    if (_cancelUpdate) break;
+                                    if (_cancelUpdate)
+                                    {
+                                        fos.Close();
+                                        System.IO.File.Delete(_apkPath);
+                                        break;
+                                    }
                                 }
                             }
                         }

@@ -39,7 +39,7 @@ namespace Com.Nova.HappyDrive.Android
 
             rlView.PostDelayed(async () =>
                         {
-                            if (_clicked) return;
+                            if (_clicked || IsFinishing) return;
 
                             Intent it = new Intent(this, typeof(DorraLioMainActivity));
                             StartActivity(it);

@@ -153,7 +153,7 @@ namespace Com.Vellarix.DorraLio.Android
 
                 var j1 = string.Format(tag, row, 1);
                 var tv1 = _llReport.FindViewWithTag(j1) as TextView;
-                tv1.Text = model.RouteTime.ToString("hh:mm:ss");
+                tv1.Text = model.RouteTime.ToString("HH:mm:ss");
 
                 var j2 = string.Format(tag, row, 2);
                 var tv2 = _llReport.FindViewWithTag(j2) as TextView;

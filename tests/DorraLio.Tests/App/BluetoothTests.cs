@@ -55,8 +55,10 @@ namespace DorraLio.Tests.App
             }
         }
 
-        [Fact]
-        public void PeerReadingsShowOnTheMainScreenAndInTheReport()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)] // the first frame's bytes arrive in two reads
+        public void PeerReadingsShowOnTheMainScreenAndInTheReport(bool split)
         {
             using (var peer = new ControllerPeer())
             using (var app = new TestApp())
@@ -64,7 +66,10 @@ namespace DorraLio.Tests.App
                 app.EnterMain();
                 Connect(app);
                 var p = IOC.ReSolve<IDorralioProtocol>();
-                peer.Accept().Send(p.MakeU(62), p.MakeTurnTo(0.5f), p.MakeRpm(300), p.MakeI(10));
+                var frames = new[] { p.MakeU(62), p.MakeTurnTo(0.5f), p.MakeRpm(300), p.MakeI(10) }.SelectMany(f => f).ToArray();
+                peer.Accept().Send(frames.Take(split ? 1 : 0).ToArray());
+                app.Run("wait 100");
+                peer.Send(frames.Skip(split ? 1 : 0).ToArray());
                 var screen = WaitFor(app, "max_time_tv TextView \"1h 14min\"");
                 Assert.Contains("baterry_tv TextView \"60\"", screen);
                 Assert.Contains("max_mile_tv TextView \"34.4\"", screen);

@@ -73,10 +73,16 @@ namespace Com.Nova.HappyDrive.Android.Bluetooth.SPP
 				// One frame (2 bytes) a read: the driving state parses one frame from each.
 				var buffer = new byte[2];
 				int bytes;
-				while ((bytes = socket.InputStream.Read (buffer, 0, buffer.Length)) > 0) {
-					var data = new byte[bytes];
-					Array.Copy (buffer, data, bytes);
-					this._handler.ObtainMessage ((int)MessageType.Read, bytes, -1, data).SendToTarget ();
+				int filled = 0;
+				while ((bytes = socket.InputStream.Read (buffer, filled, buffer.Length - filled)) > 0) {
+					filled += bytes;
+					if (filled < buffer.Length) {
+						continue;
+					}
+					filled = 0;
+					var data = new byte[buffer.Length];
+					Array.Copy (buffer, data, buffer.Length);
+					this._handler.ObtainMessage ((int)MessageType.Read, buffer.Length, -1, data).SendToTarget ();
 				}
 			} catch (Exception e) {
 				Log.Debug (TAG, "connection ended: " + e.Message);

@@ -36,7 +36,8 @@ namespace Com.Nova.HappyDrive.Shared.DA
                     _database.Update(item);
                     return item.Id;
                 }
-                return _database.Insert(item);
+                _database.Insert(item);
+                return item.Id;
             }
         }
 

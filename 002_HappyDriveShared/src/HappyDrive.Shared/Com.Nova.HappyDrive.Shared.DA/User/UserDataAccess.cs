@@ -59,7 +59,8 @@ namespace Com.Nova.HappyDrive.Shared.DA.User
                 }
                 else
                 {
-                    return _database.Insert(item);
+                    _database.Insert(item);
+                    return item.Id;
                 }
             }
         }

@@ -85,7 +85,7 @@ namespace Com.Nova.HappyDrive.Shared.OilDetect
                 {
                     data d = datas[i];
                     data d1 = datas[i + 1];
-                    if (d.l > l && d1.l < l)
+                    if (d.l >= l && d1.l < l)
                     {
                         return d;
                     }

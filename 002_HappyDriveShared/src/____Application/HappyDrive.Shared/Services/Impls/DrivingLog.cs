@@ -37,19 +37,28 @@ namespace Com.Nova.HappyDrive.Shared.Services.Impls
         public void WriteLog(string text)
         {
             text = DateTime.Now.ToString("HH:mm:ss") + " " + text;
-            Logs.Add(text);
+            lock (Logs)
+            {
+                Logs.Add(text);
+            }
         }
 
         public void WriteData(string data)
         {
             data = DateTime.Now.ToString("HH:mm:ss") + " " + data;
-            Datas.Add(data);
+            lock (Datas)
+            {
+                Datas.Add(data);
+            }
         }
 
         public void WriteAnalyze(string analyze)
         {
             analyze = DateTime.Now.ToString("HH:mm:ss") + " " + analyze;
-            Datas.Add(analyze);
+            lock (Datas)
+            {
+                Datas.Add(analyze);
+            }
         }
 
         public void Save()

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace DorraLio.Tests.App
 {
-    // Issue 4: the custom mode editor (custom button on the main screen).
+    // The custom mode editor (custom button on the main screen).
     public class CustomModeTests
     {
         // 10% to 80% of the throttle at the third point: x of point 3, y in the band of 80% on the 1080x720 line.

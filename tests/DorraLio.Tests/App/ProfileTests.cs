@@ -4,7 +4,7 @@ using Xunit;
 
 namespace DorraLio.Tests.App
 {
-    // Issue 4: the profile screen (head icon on the main screen) and its battery, device and language dialogs.
+    // The profile screen (head icon on the main screen) and its battery, device and language dialogs.
     public class ProfileTests
     {
         static void OpenProfile(TestApp app)

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace DorraLio.Tests.App
 {
-    // Issue 4: the report screen (report button on the main screen).
+    // The report screen (report button on the main screen).
     public class ReportTests
     {
         // The four record rows (max current, max power, max speed, max torque) under a column header.

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace DorraLio.Tests.App
 {
-    // Issues 7 and 10: the share buttons (the custom-mode screen's after its loading dialog is sent away) hand what
+    // The share buttons (the custom-mode screen's after its loading dialog is sent away) hand what
     // the screen shows, a text or bar position a line, to the Umeng service and open its share board.
     public class ShareTests
     {

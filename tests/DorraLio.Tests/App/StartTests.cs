@@ -4,7 +4,7 @@ using Xunit;
 
 namespace DorraLio.Tests.App
 {
-    // Issue 3: the welcome screen, the main screen on a first start, its mode buttons while not connected,
+    // The welcome screen, the main screen on a first start, its mode buttons while not connected,
     // the device address, the back key and the screens it opens.
     public class StartTests
     {

@@ -1,3 +1,5 @@
+using Com.Vellarix.DorraLio.Shared.IotProtocol.Statics;
+
 namespace Com.Vellarix.DorraLio.Shared.DorraLioProtocol
 {
     class BlueParser
@@ -16,13 +18,12 @@ namespace Com.Vellarix.DorraLio.Shared.DorraLioProtocol
             }
             else
             {
-                int percent = value;
                 return new CurrentModeResult
                 {
                     Suc = true,
                     Head = head,
                     Desc = "success",
-                    Mode = percent
+                    Mode = value
                 };
             }
         }
@@ -146,7 +147,7 @@ namespace Com.Vellarix.DorraLio.Shared.DorraLioProtocol
                 {
                     Suc = false,
                     Head = head,
-                    Desc = "turn to " + (head - 3) + "limit shoud be 0-255",
+                    Desc = "turn to " + (head - FrameHead.PLimit) + "limit shoud be 0-255",
                 };
             }
             else
@@ -156,7 +157,7 @@ namespace Com.Vellarix.DorraLio.Shared.DorraLioProtocol
                 {
                     Suc = true,
                     Head = head,
-                    index = head - 3,
+                    index = head - FrameHead.PLimit,
                     Desc = "success",
                     Percent = percent
                 };
@@ -190,10 +191,7 @@ namespace Com.Vellarix.DorraLio.Shared.DorraLioProtocol
 
         public CurrentIResult ParseCurrentI(int head, bool[] data)
         {
-            float value = 0;
-            int firstData = ParseBigBody(data);
-            value = firstData;
-            value = value * 1.6f;
+            float value = ParseBigBody(data) * 1.6f;
             if (value > 32)
             {
                 return new CurrentIResult
@@ -215,10 +213,7 @@ namespace Com.Vellarix.DorraLio.Shared.DorraLioProtocol
 
         public CurrentVResult ParseCurrentV(int head, bool[] data)
         {
-            float value = 0;
-            int firstData = ParseBigBody(data);
-            value = firstData;
-            value = value * 0.48f;
+            float value = ParseBigBody(data) * 0.48f;
             if (value < 40 || value > 80)
             {
                 return new CurrentVResult
@@ -265,10 +260,8 @@ namespace Com.Vellarix.DorraLio.Shared.DorraLioProtocol
 
         public CurrentRPMResult ParseRPM(int head, bool[] data)
         {
-            double value = 0;
-            int firstData = ParseBigBody(data);
-            value = firstData * 52 * 3 * 104;
-            int temp = (int)(value);
+            double value = ParseBigBody(data) * 52 * 3 * 104;
+            int periodMicros = (int)(value);
             if (value < 93600)
             {
                 return new CurrentRPMResult
@@ -286,7 +279,7 @@ namespace Com.Vellarix.DorraLio.Shared.DorraLioProtocol
                 Head = head,
                 Desc = "success",
                 RPM = (int)(value),
-                Stop = temp >= 1460160
+                Stop = periodMicros >= 1460160
 
             };
             if (result.Stop)
@@ -380,11 +373,9 @@ namespace Com.Vellarix.DorraLio.Shared.DorraLioProtocol
 
         private float GetPercent(int min, int max, int data)
         {
-            float result = 0;
             float up = (data - min);
             float down = (max - min);
-            result = up / down;
-            return result;
+            return up / down;
         }
     }
 }

@@ -18,18 +18,18 @@ namespace Com.Vellarix.DorraLio.Shared.Services.Impls
         {
             List<DorraLioRecord> result = new List<DorraLioRecord>();
             var records = _ecarda.GetAll();
-            var record1 = records.FirstOrDefault(t => t.Type == 1);
-            var record2 = records.FirstOrDefault(t => t.Type == 4);
-            var record3 = records.FirstOrDefault(t => t.Type == 2);
-            var record4 = records.FirstOrDefault(t => t.Type == 3);
-            if (record1 == null) record1 = _ecarda.GetDefault(1);
-            if (record2 == null) record2 = _ecarda.GetDefault(4);
-            if (record3 == null) record3 = _ecarda.GetDefault(2);
-            if (record4 == null) record4 = _ecarda.GetDefault(3);
-            result.Add(record1);
-            result.Add(record2);
-            result.Add(record3);
-            result.Add(record4);
+            var maxIRecord = records.FirstOrDefault(t => t.Type == 1);
+            var maxNRecord = records.FirstOrDefault(t => t.Type == 4);
+            var maxPRecord = records.FirstOrDefault(t => t.Type == 2);
+            var maxVRecord = records.FirstOrDefault(t => t.Type == 3);
+            if (maxIRecord == null) maxIRecord = _ecarda.GetDefault(1);
+            if (maxNRecord == null) maxNRecord = _ecarda.GetDefault(4);
+            if (maxPRecord == null) maxPRecord = _ecarda.GetDefault(2);
+            if (maxVRecord == null) maxVRecord = _ecarda.GetDefault(3);
+            result.Add(maxIRecord);
+            result.Add(maxNRecord);
+            result.Add(maxPRecord);
+            result.Add(maxVRecord);
             return result;
         }
 

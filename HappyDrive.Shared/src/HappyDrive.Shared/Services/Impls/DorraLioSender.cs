@@ -14,31 +14,31 @@ namespace Com.Vellarix.DorraLio.Shared.Services.Impls
         }
         public void Send(DorraLioMode mode, ISendPort sender)
         {
-            var bs1 = _protocol.MakeMaxSpeedLimit(mode.SpeedLimit);
-            var bs2 = _protocol.MakeALimit(mode.ALimit);
-            var bs3 = _protocol.MakeClimbingLimit(mode.ClimingLimit);
-            var bs4 = _protocol.MakePLimit(mode.PLimit);
-            var bs5 = _protocol.MakeMode(mode.Id);
-            sender.Send(bs1);
-            sender.Send(bs2);
-            sender.Send(bs3);
-            sender.Send(bs4);
+            var speedLimitFrame = _protocol.MakeMaxSpeedLimit(mode.SpeedLimit);
+            var aLimitFrame = _protocol.MakeALimit(mode.ALimit);
+            var climbingLimitFrame = _protocol.MakeClimbingLimit(mode.ClimingLimit);
+            var pLimitFrame = _protocol.MakePLimit(mode.PLimit);
+            var modeFrame = _protocol.MakeMode(mode.Id);
+            sender.Send(speedLimitFrame);
+            sender.Send(aLimitFrame);
+            sender.Send(climbingLimitFrame);
+            sender.Send(pLimitFrame);
             for (int i = 0; i < mode.TurnToSets.Length; i++)
             {
-                var bs6 = _protocol.MakeTurnToValue(i + 1, mode.TurnToSets[i]);
-                sender.Send(bs6);
+                var turnToFrame = _protocol.MakeTurnToValue(i + 1, mode.TurnToSets[i]);
+                sender.Send(turnToFrame);
             }
             if (mode.Id == 4)
             {
-                var bs7 = _protocol.MakeSuperLELimit(mode.SuperLELimit);
-                sender.Send(bs7);
+                var superLELimitFrame = _protocol.MakeSuperLELimit(mode.SuperLELimit);
+                sender.Send(superLELimitFrame);
             }
             else
             {
-                var bs7 = _protocol.MakeSuperLELimit(0);
-                sender.Send(bs7);
+                var superLELimitFrame = _protocol.MakeSuperLELimit(0);
+                sender.Send(superLELimitFrame);
             }
-            sender.Send(bs5);
+            sender.Send(modeFrame);
         }
     }
 }

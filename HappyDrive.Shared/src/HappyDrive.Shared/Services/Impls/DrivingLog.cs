@@ -21,16 +21,16 @@ namespace Com.Nova.HappyDrive.Shared.Services.Impls
         List<string> Datas { get; set; }
 
         public DateTime LogTime { get; set; }
-        private DateTime _routeId;
+        private DateTime _routeStartTime;
         public DateTime RouteStartTime 
         { 
             get
             { 
-                return _routeId; 
+                return _routeStartTime; 
             }
             set
             {
-                _routeId = value;
+                _routeStartTime = value;
                 Datas.Clear();
             }
         }

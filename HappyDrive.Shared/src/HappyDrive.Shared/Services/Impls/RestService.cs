@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.Threading.Tasks;
+using Com.Nova.HappyDrive.Shared.Common;
 using Com.Nova.HappyDrive.Shared.Device;
 using Com.Nova.HappyDrive.Shared.Utils;
 using Hi.Common.DTO;
@@ -37,12 +38,12 @@ namespace Com.Nova.HappyDrive.Shared.Services.Impls
 
         private IApiResult GetNoNetWorkResult()
         {
-            return new ApiResult() {ErrorCode = 2, Description = _sysCoder.GetSysMsg(2), Suc = false};
+            return new ApiResult() {ErrorCode = SysCode.NoNetWork, Description = _sysCoder.GetSysMsg(SysCode.NoNetWork), Suc = false};
         }
 
         private IApiResult GetHttpFailResult()
         {
-            return new ApiResult() {ErrorCode = 3, Description = _sysCoder.GetSysMsg(3), Suc = false};
+            return new ApiResult() {ErrorCode = SysCode.HttpFail, Description = _sysCoder.GetSysMsg(SysCode.HttpFail), Suc = false};
         }
 
         private IRestResponse GetResponse(string resource, Method method, string data)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Hi.Common.DTO;
+using Com.Nova.HappyDrive.Shared.Common;
 using Com.Nova.HappyDrive.Shared.DA.User;
 using Com.Nova.HappyDrive.Shared.Model.User;
 using Com.Nova.HappyDrive.Shared.Utils;
@@ -210,7 +211,7 @@ namespace Com.Nova.HappyDrive.Shared.Services.Impls
             }
             else
             {
-                return 1002;
+                return SysCode.UserNotFound;
             }
         }
 
@@ -267,7 +268,7 @@ namespace Com.Nova.HappyDrive.Shared.Services.Impls
             var tryUser = _userDataAccess.GetTryUser();
             if (tryUser != null)
             {
-                return 1001;
+                return SysCode.TryUserExists;
             }
             var tUser = new User()
             {
@@ -342,8 +343,7 @@ namespace Com.Nova.HappyDrive.Shared.Services.Impls
             if(result.Suc)
             {
                 var age = 0;
-                var b = int.TryParse((result as SampleResult).Content, out age);
-                if(b)
+                if(int.TryParse((result as SampleResult).Content, out age))
                 {
                     user.HiAge = age;
                     SaveUser(user);

@@ -15,7 +15,7 @@ namespace Com.Vellarix.DorraLio.Shared.BLECore.Data
         private float P = 2500;
         private float U = 60;
         private float I = 15;
-        private float rpmus = 2000;
+        private float rpm = 2000;
 
         private float turnto = 0.5f;
 
@@ -32,11 +32,11 @@ namespace Com.Vellarix.DorraLio.Shared.BLECore.Data
         {
             U -= 0.01f;
             I += 0.1f;
-            rpmus -= 10f;
+            rpm -= 10f;
             var Hex_I = _protocol.MakeI(I);
             var Hex_U = _protocol.MakeU(U);
             byte[] Hex_TurnTo = _protocol.MakeTurnTo(turnto);
-            byte[] Hex_Rpm = _protocol.MakeRpm(rpmus);
+            byte[] Hex_Rpm = _protocol.MakeRpm(rpm);
             _drving.Update(Hex_I);
             _drving.Update(Hex_U);
             _drving.Update(Hex_TurnTo);

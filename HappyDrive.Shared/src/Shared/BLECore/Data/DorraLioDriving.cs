@@ -1,4 +1,5 @@
 using Com.Vellarix.DorraLio.Shared.DorraLioProtocol;
+using Com.Vellarix.DorraLio.Shared.IotProtocol.Statics;
 using Com.Vellarix.DorraLio.Shared.Model.DorraLio;
 using Com.Vellarix.DorraLio.Shared.Services;
 using Com.Nova.HappyDrive.Shared.BLECore.Database;
@@ -23,7 +24,7 @@ namespace Com.Vellarix.DorraLio.Shared.BLECore.Data
         //能量电池总容量
         float BATTERY_AH = 20;
         //轮周
-        float WHEEL_EN = 1.5f;
+        float WHEEL_CIRCUMFERENCE = 1.5f;
         //存储间隔（秒）
 
         int Save_Interval = 60;
@@ -317,16 +318,16 @@ namespace Com.Vellarix.DorraLio.Shared.BLECore.Data
             }
             switch (blue.Head)
             {
-                case 0:
+                case FrameHead.MaxSpeedLimit:
                     AnalyzeSpeedLimit(blue);
                     break;
-                case 1:
+                case FrameHead.ALimit:
                     AnalyzeALimit(blue);
                     break;
-                case 2:
+                case FrameHead.ClimingLimit:
                     AnalyzeClimingLimit(blue);
                     break;
-                case 3:
+                case FrameHead.PLimit:
                     AnalyzePLimit(blue);
                     break;
                 case 4:
@@ -341,22 +342,22 @@ namespace Com.Vellarix.DorraLio.Shared.BLECore.Data
                 case 13:
                     AnalyzeTurnToSet(blue);
                     break;
-                case 14:
+                case FrameHead.SuperLELimit:
                     AnalyzeSuperLELimit(blue);
                     break;
-                case 15:
+                case FrameHead.CurrentI:
                     AnalyzeCurrentI(blue);
                     break;
-                case 16:
+                case FrameHead.CurrentV:
                     AnalyzeCurrentV(blue);
                     break;
-                case 17:
+                case FrameHead.CurrentTurnTo:
                     AnalyzeCurrentTurnTo(blue);
                     break;
-                case 18:
+                case FrameHead.RPM:
                     AnalyzeCurrentRPM(blue);
                     break;
-                case 19:
+                case FrameHead.Mode:
                     AnalyzeCurrentMode(blue);
                     break;
                 default:
@@ -492,7 +493,7 @@ namespace Com.Vellarix.DorraLio.Shared.BLECore.Data
             }
             else
             {
-                _currentSpeed = CurrentRPM * 60 * WHEEL_EN/1000;
+                _currentSpeed = CurrentRPM * 60 * WHEEL_CIRCUMFERENCE/1000;
             }
             _totalSpeed += _currentSpeed;
             _speedCount++;

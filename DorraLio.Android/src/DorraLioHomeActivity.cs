@@ -71,8 +71,7 @@ namespace Com.Vellarix.DorraLio.Android
 
         public override void InitControls()
         {
-            var controlLinView = this.FindViewById(Resource.Id.dorralio_home_control_line);
-            this._controlLineView = controlLinView as ControlLineView;
+            this._controlLineView = this.FindViewById(Resource.Id.dorralio_home_control_line) as ControlLineView;
             this._ivHead = this.FindViewById<ImageView>(Resource.Id.dorralio_home_head_iv);
             
             this._btApply = this.FindViewById<TextView>(Resource.Id.dorralio_home_apply_tv);
@@ -392,8 +391,7 @@ namespace Com.Vellarix.DorraLio.Android
 
         float GetPercent(int progress)
         {
-            float deg = progress;
-            return deg / 100.0f;
+            return progress / 100.0f;
         }
          
         void _tvSaveAs_Click(object sender, EventArgs e)

@@ -177,46 +177,46 @@ namespace Com.Vellarix.DorraLio.Android
 
         private void _tvBatterySave_Click(object sender, EventArgs e)
         {
-            var MessageReg1 = GetString(Resource.String.dorralio_profile_error_battery_v_null);
-            var MessageReg2 = GetString(Resource.String.dorralio_profile_error_battery_v_format);
-            var MessageReg3 = GetString(Resource.String.dorralio_profile_error_battery_ah_null);
-            var MessageReg4 = GetString(Resource.String.dorralio_profile_error_battery_ah_format);
+            var vNullMessage = GetString(Resource.String.dorralio_profile_error_battery_v_null);
+            var vFormatMessage = GetString(Resource.String.dorralio_profile_error_battery_v_format);
+            var ahNullMessage = GetString(Resource.String.dorralio_profile_error_battery_ah_null);
+            var ahFormatMessage = GetString(Resource.String.dorralio_profile_error_battery_ah_format);
 
             if (string.IsNullOrEmpty(_etBatteryV.Text))
             {
-                DialogExtentions.ShowOkMessage(this, MessageReg1);
+                DialogExtentions.ShowOkMessage(this, vNullMessage);
                 return;
             }
 
             if (string.IsNullOrEmpty(_etBatteryAh.Text))
             {
-                DialogExtentions.ShowOkMessage(this, MessageReg3);
+                DialogExtentions.ShowOkMessage(this, ahNullMessage);
                 return;
             }
-            float intV;
-            float intAh;
-            var ok = float.TryParse(_etBatteryV.Text, out intV);
+            float batteryV;
+            float batteryAh;
+            var ok = float.TryParse(_etBatteryV.Text, out batteryV);
             if (!ok)
             {
 
-                DialogExtentions.ShowOkMessage(this, MessageReg2);
+                DialogExtentions.ShowOkMessage(this, vFormatMessage);
                 return;
             }
-            ok = float.TryParse(_etBatteryAh.Text, out intAh);
+            ok = float.TryParse(_etBatteryAh.Text, out batteryAh);
             if (!ok)
             {
 
-                DialogExtentions.ShowOkMessage(this, MessageReg4);
+                DialogExtentions.ShowOkMessage(this, ahFormatMessage);
                 return;
             }
-            _userService.CurrentUser.Detail.BaterryV = intV;
-            _userService.CurrentUser.Detail.BaterryAH = intAh;
+            _userService.CurrentUser.Detail.BaterryV = batteryV;
+            _userService.CurrentUser.Detail.BaterryAH = batteryAh;
             _userService.SaveUser(_userService.CurrentUser);
 
             _batteryDialog.Dismiss();
             _batteryDialog.Dispose();
 
-            _tvBattery.Text = intAh.ToString("F0") + "Ah";
+            _tvBattery.Text = batteryAh.ToString("F0") + "Ah";
         }
         #endregion
 
@@ -271,25 +271,24 @@ namespace Com.Vellarix.DorraLio.Android
 
         private void _tvDeviceSave_Click(object sender, EventArgs e)
         {
-            var MessageReg5 = GetString(Resource.String.dorralio_profile_error_device_null);
-            var MessageReg6 = GetString(Resource.String.dorralio_profile_error_device_len);
+            var deviceNullMessage = GetString(Resource.String.dorralio_profile_error_device_null);
+            var deviceLengthMessage = GetString(Resource.String.dorralio_profile_error_device_len);
 
             if (string.IsNullOrEmpty(_etDeviceAddress.Text))
             {
-                DialogExtentions.ShowOkMessage(this, MessageReg5);
+                DialogExtentions.ShowOkMessage(this, deviceNullMessage);
                 return;
             }
 
             if (_etDeviceAddress.Text.Length != 18)
             {
-                DialogExtentions.ShowOkMessage(this, MessageReg6);
+                DialogExtentions.ShowOkMessage(this, deviceLengthMessage);
                 return;
             }
 
 
 
-            var devAdd = DeviceAddressHelper.GetHexAddress(_etDeviceAddress.Text);
-            _userService.CurrentUser.Detail.DeviceAddress = devAdd;
+            _userService.CurrentUser.Detail.DeviceAddress = DeviceAddressHelper.GetHexAddress(_etDeviceAddress.Text);
             _userService.SaveUser(_userService.CurrentUser);
 
             _deviceDialog.Dismiss();

@@ -29,7 +29,7 @@ namespace Com.Vellarix.DorraLio.Android
         private ShareController _shareController;
         private TextView _tvKMUnit;
         private TextView _tvSpeedUnit;
-        private string _rcdDateTemp;
+        private string _recordDateFormat;
         public ReportActivity()
         {
             _dorralioRecordService = IOC.ReSolve<IECarRecordService>();
@@ -38,7 +38,7 @@ namespace Com.Vellarix.DorraLio.Android
 
         protected override void OnCreate(Bundle bundle)
         {
-            _rcdDateTemp = this.Intent.GetStringExtra("rcddate");
+            _recordDateFormat = this.Intent.GetStringExtra("rcddate");
             SetContentView(Resource.Layout.dorralio_report);
             base.OnCreate(bundle);
 
@@ -136,7 +136,7 @@ namespace Com.Vellarix.DorraLio.Android
 
         public override void OnLoad()
         {
-            _tvTitle.Text =  _userService.CurrentUser.Detail.LastRunTime.ToString(_rcdDateTemp);
+            _tvTitle.Text =  _userService.CurrentUser.Detail.LastRunTime.ToString(_recordDateFormat);
             var tag = "{0},{1}";
             var dorralioRecords = _dorralioRecordService.GetAll();
             for (int row = 0; row < 4; row++)
@@ -181,8 +181,8 @@ namespace Com.Vellarix.DorraLio.Android
 
                 var j7 = string.Format(tag, row, 7);
                 var tv7 = _llReport.FindViewWithTag(j7) as TextView;
-                var intTurnTe = model.TurnTo * 100;
-                tv7.Text = intTurnTe.ToString("F0");
+                var turnToPercent = model.TurnTo * 100;
+                tv7.Text = turnToPercent.ToString("F0");
 
 
 

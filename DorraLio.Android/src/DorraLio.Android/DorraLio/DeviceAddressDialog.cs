@@ -37,23 +37,23 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 
         public void ShowDialog()
         {
-            View iphoneView = _context.LayoutInflater.Inflate(Resource.Layout.dorralio_setting_device_address, null);
-            InitDeviceDialogContorls(iphoneView);
+            View contentView = _context.LayoutInflater.Inflate(Resource.Layout.dorralio_setting_device_address, null);
+            InitDeviceDialogContorls(contentView);
             RegisterDeviceDialogEvents();
             _deviceDialog = new Dialog(_context, Resource.Style.common_dialog);
             _deviceDialog.Show();
 
-            Window d1Window = _deviceDialog.Window;
-            d1Window.SetWindowAnimations(Resource.Style.lan_DialogWindowAnim);
-            WindowManagerLayoutParams lp1 = d1Window.Attributes;
-            lp1.X = 0; // new 位置X坐标
-            lp1.Height = WindowManagerLayoutParams.WrapContent; // 高度
-            lp1.Width = WindowManagerLayoutParams.FillParent;
-            lp1.Gravity = GravityFlags.CenterVertical;
-            d1Window.Attributes = lp1;
+            Window window = _deviceDialog.Window;
+            window.SetWindowAnimations(Resource.Style.lan_DialogWindowAnim);
+            WindowManagerLayoutParams layoutParams = window.Attributes;
+            layoutParams.X = 0; // new 位置X坐标
+            layoutParams.Height = WindowManagerLayoutParams.WrapContent; // 高度
+            layoutParams.Width = WindowManagerLayoutParams.FillParent;
+            layoutParams.Gravity = GravityFlags.CenterVertical;
+            window.Attributes = layoutParams;
 
-            d1Window.SetDimAmount(0.5f);
-            d1Window.SetContentView(iphoneView);
+            window.SetDimAmount(0.5f);
+            window.SetContentView(contentView);
             _deviceDialog.SetCanceledOnTouchOutside(true);
         }
 
@@ -89,8 +89,7 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
                 _context.ShowOkMessage("设备地址长度应为18位数字");
                 return;
             }
-            string d=DeviceAddressHelper.GetHexAddress(_etDeviceAddress.Text);
-            _userService.CurrentUser.Detail.DeviceAddress = d;
+            _userService.CurrentUser.Detail.DeviceAddress = DeviceAddressHelper.GetHexAddress(_etDeviceAddress.Text);
             _userService.SaveUser(_userService.CurrentUser);
             _deviceDialog.Dismiss();
             _deviceDialog.Dispose();

@@ -250,8 +250,7 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 			var result = await this._fileService.GetVersionInfo();
 			if (result.Suc) {
 				var info = result as VersionInfoResult;
-				var im = updater.VersionCheck (info.VersionInfo);
-				if (im) {
+				if (updater.VersionCheck (info.VersionInfo)) {
 					updater.ShowNotifyDialog ();
 				}
 			}
@@ -458,8 +457,7 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 
 		void _sbSuperLE_ProgressChanged (object sender, SeekBar.ProgressChangedEventArgs e)
 		{
-			var per = e.Progress / 100f;
-			this._userService.CurrentUser.Detail.SuperLEMode.SuperLELimit = per;
+			this._userService.CurrentUser.Detail.SuperLEMode.SuperLELimit = e.Progress / 100f;
 		}
 
 		void _tvConnect_Click (object sender, EventArgs e)
@@ -590,8 +588,8 @@ namespace Com.Nova.HappyDrive.Android.DorraLio
 			User currentUser = null;
 			int result = -1;
 			if (user == null) {
-				var version = GetString (Resource.String.register_tryuser_name);
-				result = this._userService.CreatTryUser (version, out user);
+				var tryUserName = GetString (Resource.String.register_tryuser_name);
+				result = this._userService.CreatTryUser (tryUserName, out user);
 				if (result != 0) {
 					return;
 				}

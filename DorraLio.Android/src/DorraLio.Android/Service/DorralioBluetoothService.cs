@@ -259,9 +259,9 @@ namespace Com.Nova.HappyDrive.Android.Service
     {
 
         private DorralioSPPService _sppService;
-        public DorralioReceiver(DorralioSPPService chat)
+        public DorralioReceiver(DorralioSPPService service)
         {
-            _sppService = chat;
+            _sppService = service;
         }
 
         public override void OnReceive(Context context, Intent intent)
@@ -292,9 +292,9 @@ namespace Com.Nova.HappyDrive.Android.Service
         private IECarDriving _drivingUpdater;
         private IDorralioProtocol _protocol;
 
-        public DorraLioSPPHandler(DorralioSPPService chat)
+        public DorraLioSPPHandler(DorralioSPPService service)
         {
-            _sppService = chat;
+            _sppService = service;
             _drivingUpdater = IOC.ReSolve<IECarDriving>();
             _protocol = IOC.ReSolve<IDorralioProtocol>();
         }

@@ -57,12 +57,12 @@ namespace Com.Nova.HappyDrive.Android.Update
         public class UMessageHandler : Handler
         {
             private Activity _context;
-            private Updater _activity;
+            private Updater _updater;
 
             public UMessageHandler(Activity cxt, Updater updater)
             {
                 this._context = cxt;
-                this._activity = updater;
+                this._updater = updater;
             }
 
             public override void HandleMessage(Message msg)
@@ -70,7 +70,7 @@ namespace Com.Nova.HappyDrive.Android.Update
                 switch (msg.What)
                 {
                     case DOWNLOADING:
-                        _activity._progressBar.Progress = _activity._progress;
+                        _updater._progressBar.Progress = _updater._progress;
                         break;
 
                     case DOWNLOAD_FINISH:
@@ -78,15 +78,14 @@ namespace Com.Nova.HappyDrive.Android.Update
                         break;
 
                     case DOWNLOAD_EXCEPTION:
-                        string exceptionObj = msg.Data.GetString("ExceptionDetail");
-                        DialogExtentions.ShowOkMessage(_context, exceptionObj);
+                        DialogExtentions.ShowOkMessage(_context, msg.Data.GetString("ExceptionDetail"));
                         break;
                 }
             }
 
             private void InstallApk()
             {
-                Java.IO.File file = new Java.IO.File(_activity._apkPath);
+                Java.IO.File file = new Java.IO.File(_updater._apkPath);
                 if (!file.Exists()) return;
 
                 Intent intent = new Intent(Intent.ActionView);
@@ -139,13 +138,13 @@ namespace Com.Nova.HappyDrive.Android.Update
                         System.IO.Directory.CreateDirectory(downloadPath);
                     if (System.IO.File.Exists(_apkPath))
                     {
-                        AlertDialog.Builder builder5 = new AlertDialog.Builder(_context);
-                        builder5.SetTitle(_context.GetString(Resource.String.setting_version_update));
-                        builder5.SetMessage("检测到本地已有最新版本安装文件，是否直接安装?");
-                        builder5.SetPositiveButton("直接安装", OnInstallClick);
-                        builder5.SetNeutralButton("重新下载", OnRedownloadClick);
-                        builder5.SetNegativeButton(_context.GetString(Resource.String.common_cancel), OnExistCancelClick);
-                        _existNotifyDialog = builder5.Create();
+                        AlertDialog.Builder builder = new AlertDialog.Builder(_context);
+                        builder.SetTitle(_context.GetString(Resource.String.setting_version_update));
+                        builder.SetMessage("检测到本地已有最新版本安装文件，是否直接安装?");
+                        builder.SetPositiveButton("直接安装", OnInstallClick);
+                        builder.SetNeutralButton("重新下载", OnRedownloadClick);
+                        builder.SetNegativeButton(_context.GetString(Resource.String.common_cancel), OnExistCancelClick);
+                        _existNotifyDialog = builder.Create();
                         _existNotifyDialog.SetCancelable(false);
                         _existNotifyDialog.Show();
                     }

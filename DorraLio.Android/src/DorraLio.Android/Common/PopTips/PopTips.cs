@@ -130,8 +130,7 @@ namespace Com.Nova.HappyDrive.Android.Common.PopTips
         private View SetContentVew(int layoutRes)
         {
             LayoutInflater inflater = LayoutInflater.From(Context);
-            View view = inflater.Inflate(layoutRes, null);
-            return view;
+            return inflater.Inflate(layoutRes, null);
         }
 
 

@@ -60,9 +60,7 @@ namespace Com.Nova.HappyDrive.Android.Common.UI
             float x = e.GetX();
             float y = e.GetY();
 
-            var b = MakeData(x, y);
-
-            if (b)
+            if (MakeData(x, y))
                 MakeLine();
 
             return true;
@@ -246,7 +244,7 @@ namespace Com.Nova.HappyDrive.Android.Common.UI
             _yMin = 0;
             _yMax = bottom;
 
-            float dataSpan = (float) (_xMax - _xMin)/_datas.Count;
+            float dataSpan = (_xMax - _xMin)/_datas.Count;
 
             p.AntiAlias = true;
             for (int i = 0; i < _datas.Count - 1; i++)

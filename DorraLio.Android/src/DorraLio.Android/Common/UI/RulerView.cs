@@ -20,10 +20,10 @@ namespace Com.Nova.HappyDrive.Android.Common
             var width = this.Width;
             var height = this.Height;
 
-            int iOffsetValue = width/2;
-            int xSpan = (int) (height*0.98f/ 9);
-            int xOffset = height/2;
-            canvas.DrawRoundRect(new RectF(iOffsetValue - 4,0,  iOffsetValue + 4,height), 3, 3, new Paint{Color=new Color(0x51, 0x51, 0x51) } );
+            int centerX = width/2;
+            int ySpan = (int) (height*0.98f/ 9);
+            int centerY = height/2;
+            canvas.DrawRoundRect(new RectF(centerX - 4,0,  centerX + 4,height), 3, 3, new Paint{Color=new Color(0x51, 0x51, 0x51) } );
 
             Paint black = new Paint()
             {
@@ -34,14 +34,14 @@ namespace Com.Nova.HappyDrive.Android.Common
             for (int i = 0; i < 5; i++)
             {
 
-                canvas.DrawLine(iOffsetValue - 25, i*xSpan+xOffset, iOffsetValue - 10, i*xSpan+xOffset, black);
-                canvas.DrawLine(iOffsetValue + 25, i*xSpan+xOffset, iOffsetValue + 10, i*xSpan+xOffset, black);
+                canvas.DrawLine(centerX - 25, i*ySpan+centerY, centerX - 10, i*ySpan+centerY, black);
+                canvas.DrawLine(centerX + 25, i*ySpan+centerY, centerX + 10, i*ySpan+centerY, black);
 
             }
             for (int i =0;i<5;i++)
             {
-                canvas.DrawLine(iOffsetValue - 25, -i * xSpan+xOffset, iOffsetValue - 10, -i * xSpan + xOffset, black);
-                canvas.DrawLine(iOffsetValue + 25, -i * xSpan + xOffset, iOffsetValue + 10, -i * xSpan + xOffset, black);
+                canvas.DrawLine(centerX - 25, -i * ySpan+centerY, centerX - 10, -i * ySpan + centerY, black);
+                canvas.DrawLine(centerX + 25, -i * ySpan + centerY, centerX + 10, -i * ySpan + centerY, black);
 
             }
 

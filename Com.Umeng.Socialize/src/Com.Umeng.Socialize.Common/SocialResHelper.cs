@@ -57,13 +57,13 @@ namespace Com.Umeng.Socialize.Common
 		[Register ("com/umeng/socialize/common/SocialResHelper$BindDrawableListener", "", "Com.Umeng.Socialize.Common.SocialResHelper/IBindDrawableListenerInvoker")]
 		public interface IBindDrawableListener : IJavaObject {
 
-			[Register ("onEnd", "(Lcom/umeng/socialize/net/utils/UResponse$STATUS;Ljava/io/File;Landroid/graphics/drawable/Drawable;)V", "GetOnEnd_Lcom_umeng_socialize_net_utils_UResponse_STATUS_Ljava_io_File_Landroid_graphics_drawable_Drawable_Handler:Com.Umeng.Socialize.Common.SocialResHelper/IBindDrawableListenerInvoker, UMengSdk")]
+			[Register ("onEnd", "(Lcom/umeng/socialize/net/utils/UResponse$STATUS;Ljava/io/File;Landroid/graphics/drawable/Drawable;)V", "GetOnEnd_Lcom_umeng_socialize_net_utils_UResponse_STATUS_Ljava_io_File_Landroid_graphics_drawable_Drawable_Handler:Com.Umeng.Socialize.Common.SocialResHelper/IBindDrawableListenerInvoker, Com.Umeng.Socialize")]
 			void OnEnd (global::Com.Umeng.Socialize.Net.Utils.UResponse.STATUS p0, global::Java.IO.File p1, global::Android.Graphics.Drawables.Drawable p2);
 
-			[Register ("onFetchStart", "(Lcom/umeng/socialize/common/SocialResHelper$FetchLocale;)V", "GetOnFetchStart_Lcom_umeng_socialize_common_SocialResHelper_FetchLocale_Handler:Com.Umeng.Socialize.Common.SocialResHelper/IBindDrawableListenerInvoker, UMengSdk")]
+			[Register ("onFetchStart", "(Lcom/umeng/socialize/common/SocialResHelper$FetchLocale;)V", "GetOnFetchStart_Lcom_umeng_socialize_common_SocialResHelper_FetchLocale_Handler:Com.Umeng.Socialize.Common.SocialResHelper/IBindDrawableListenerInvoker, Com.Umeng.Socialize")]
 			void OnFetchStart (global::Com.Umeng.Socialize.Common.SocialResHelper.FetchLocale p0);
 
-			[Register ("onStart", "(Lcom/umeng/socialize/common/SocialResHelper$LoadMode;)V", "GetOnStart_Lcom_umeng_socialize_common_SocialResHelper_LoadMode_Handler:Com.Umeng.Socialize.Common.SocialResHelper/IBindDrawableListenerInvoker, UMengSdk")]
+			[Register ("onStart", "(Lcom/umeng/socialize/common/SocialResHelper$LoadMode;)V", "GetOnStart_Lcom_umeng_socialize_common_SocialResHelper_LoadMode_Handler:Com.Umeng.Socialize.Common.SocialResHelper/IBindDrawableListenerInvoker, Com.Umeng.Socialize")]
 			void OnStart (global::Com.Umeng.Socialize.Common.SocialResHelper.LoadMode p0);
 
 		}

@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using Android.Runtime;
 
-using AndroidAppGraphicsBitmap = global::Android.Graphics.Bitmap;
+using AndroidGraphicsBitmap = global::Android.Graphics.Bitmap;
 using AndroidContentContext = global::Android.Content.Context;
 using AndroidContentIntent = global::Android.Content.Intent;
 using Com.Umeng.Socialize.Bean;
@@ -487,12 +487,12 @@ namespace Com.Umeng.Socialize.Sso {
 			set {
 				if (id_setAppId_Ljava_lang_String_ == IntPtr.Zero)
 					id_setAppId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAppId", "(Ljava/lang/String;)V");
-				IntPtr native_p0 = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setAppId_Ljava_lang_String_, new JValue (native_p0));
+					JNIEnv.CallVoidMethod  (Handle, id_setAppId_Ljava_lang_String_, new JValue (native_value));
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppId", "(Ljava/lang/String;)V"), new JValue (native_p0));
-				JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppId", "(Ljava/lang/String;)V"), new JValue (native_value));
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace DorraLio.Tests.App
 {
-    // The views no screen uses yet (RulerView, HRuler, PopTips), shown over the main screen.
+    // The views no screen uses (RulerView, HRuler, PopTips), shown over the main screen.
     public class ViewsTests
     {
         // Adds the view to the main screen (1080x1920) and returns what it drew.

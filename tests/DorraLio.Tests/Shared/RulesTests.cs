@@ -10,16 +10,18 @@ namespace DorraLio.Tests.Shared
     public class RulesTests
     {
         [Fact]
-        public void DictInterpolatesLitresAndResistance()
+        public void DictIsPickedByVehicleAndInterpolatesLitresAndResistance()
         {
             var dict = new Dicts.Dict
             {
+                id = 2,
                 minr = 10, maxr = 40, minl = 10, maxl = 50,
                 datas = new List<Data> { new Data { r = 10, l = 50 }, new Data { r = 20, l = 30 }, new Data { r = 40, l = 10 } }
             };
             Assert.Equal(new[] { 50f, 40f, 20f, 10f }, new[] { dict.Getl(5), dict.Getl(15), dict.Getl(30), dict.Getl(45) });
             Assert.Equal(new[] { 40f, 15f, 10f }, new[] { dict.Getr(5), dict.Getr(40), dict.Getr(55) });
             Assert.Equal(new[] { 0f, 0.5f }, new[] { dict.GetPercentage(5), dict.GetPercentage(30) });
+            Assert.Same(dict, new Dicts { oildicts = new List<Dicts.Dict> { new Dicts.Dict { id = 1 }, dict } }.GetDict(2));
         }
 
         [Theory]

@@ -10,7 +10,7 @@ namespace Com.Nova.HappyDrive.Shared.OilDetect
 
         public Dict GetDict(int vehicleId)
         {
-            return oildicts.FirstOrDefault(t => t.id == 1);
+            return oildicts.FirstOrDefault(t => t.id == vehicleId);
            
         }
 
